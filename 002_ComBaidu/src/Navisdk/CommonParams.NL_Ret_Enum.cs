@@ -1,0 +1,80 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Baidu.Navisdk
+{
+	public partial class CommonParams
+	{
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.baidu.navisdk']/class[@name='CommonParams.NL_Ret_Enum']"
+		[global::Android.Runtime.Register ("com/baidu/navisdk/CommonParams$NL_Ret_Enum", DoNotGenerateAcw=true)]
+		public class NL_Ret_Enum : global::Java.Lang.Object {
+
+			/// <summary>
+			/// The class reference is looked up lazily and cached for the JNI calls below.
+			/// </summary>
+			internal static IntPtr java_class_handle;
+			internal static IntPtr class_ref {
+				get {
+					return JNIEnv.FindClass ("com/baidu/navisdk/CommonParams$NL_Ret_Enum", ref java_class_handle);
+				}
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			protected override Type ThresholdType {
+				get { return typeof (CommonParams.NL_Ret_Enum); }
+			}
+
+			/// <summary>
+			/// This wraps an existing Java NL_Ret_Enum and is used by the runtime.
+			/// </summary>
+			protected NL_Ret_Enum (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		
+			static IntPtr id_ctor_Lcom_baidu_navisdk_CommonParams_;
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.baidu.navisdk']/class[@name='CommonParams.NL_Ret_Enum']/constructor[@name='CommonParams.NL_Ret_Enum' and count(parameter)=1 and parameter[1][@type='CommonParams']]"
+			[global::Android.Runtime.Register (".ctor", "(Lcom/baidu/navisdk/CommonParams;)V", "")]
+			public NL_Ret_Enum (global::Com.Baidu.Navisdk.CommonParams __self)
+				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				// This skips construction when the runtime has already attached a Java object.
+				if (Handle != IntPtr.Zero)
+					return;
+
+				// This is a Java inner class, so the outer CommonParams is passed as the
+				// constructor argument.
+				JValue[] __args = new JValue [] { new JValue (__self) };
+				if (GetType () != typeof (CommonParams.NL_Ret_Enum)) {
+					// For a subclass, the signature uses the subclass's declaring type as the
+					// outer parameter.
+					string __signature = "(L" + global::Android.Runtime.JNIEnv.GetJniName (GetType ().DeclaringType) + ";)V";
+					SetHandle (global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), __signature, __args), JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, __signature, __args);
+					return;
+				}
+
+				// The constructor ID is cached after the first lookup.
+				if (id_ctor_Lcom_baidu_navisdk_CommonParams_ == IntPtr.Zero)
+					id_ctor_Lcom_baidu_navisdk_CommonParams_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/baidu/navisdk/CommonParams;)V");
+				SetHandle (global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_baidu_navisdk_CommonParams_, __args), JniHandleOwnership.TransferLocalRef);
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_baidu_navisdk_CommonParams_, __args);
+			}
+			
+			/// <summary>
+			/// Success is 0 and invalid is -1. Every positive value is a failure kind, so test for
+			/// equality with NLRetSuccess rather than for a true-or-false result.
+			/// </summary>
+			[Register ("NL_Ret_Activate_Fail")]
+			public const int NLRetActivateFail = 2;
+			[Register ("NL_Ret_Data_Format_Error")]
+			public const int NLRetDataFormatError = 3;
+			[Register ("NL_Ret_Fail")]
+			public const int NLRetFail = 1;
+			[Register ("NL_Ret_Invalid")]
+			public const int NLRetInvalid = -1;
+			[Register ("NL_Ret_Success")]
+			public const int NLRetSuccess = 0;
+		}
+	}
+}

@@ -1,0 +1,133 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Umeng.Socialize.Controller {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.umeng.socialize.controller']/interface[@name='UMSocialService']"
+	[global::Android.Runtime.Register ("com/umeng/socialize/controller/UMSocialService", "", "Com.Umeng.Socialize.Controller.IUMSocialServiceInvoker")]
+	public partial interface IUMSocialService : global::Com.Umeng.Socialize.Controller.IAuthService, global::Com.Umeng.Socialize.Controller.ICommentService, global::Com.Umeng.Socialize.Controller.ILikeService, global::Com.Umeng.Socialize.Controller.IShareService, global::Com.Umeng.Socialize.Controller.IUserCenterService, global::Android.Runtime.IJavaObject, global::System.IDisposable
+	{
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.umeng.socialize.controller']/interface[@name='UMSocialService']/method[@name='getConfig' and count(parameter)=0]"
+		global::Com.Umeng.Socialize.Bean.SocializeConfig Config {
+			// Each Register attribute names the Java method, its JNI signature and a connector of
+			// the form "handler:invoker type, assembly". All three must match the Java library and
+			// this assembly, Umeng.Social.Droid. A changed name or descriptor leaves the member
+			// unbound. A renamed invoker type or assembly stops Java from reaching a managed
+			// implementation. IUMSocialService extends IAuthService, ICommentService,
+			// ILikeService, IShareService and IUserCenterService, so a managed class that
+			// implements it must also supply every member of those interfaces.
+			[Register ("getConfig", "()Lcom/umeng/socialize/bean/SocializeConfig;", "GetGetConfigHandler:Com.Umeng.Socialize.Controller.IUMSocialServiceInvoker, Umeng.Social.Droid")]
+			get;
+			// In Java, getConfig and setConfig are two separate methods. Here they form one
+			// read-write property, so the setter carries its own registration. Its descriptor
+			// takes a SocializeConfig and returns void (V). SetGlobalConfig is a different Java
+			// method with the same parameter type and is bound on its own, so it and this setter
+			// are not interchangeable in a descriptor.
+			[Register ("setConfig", "(Lcom/umeng/socialize/bean/SocializeConfig;)V", "GetSetConfig_Lcom_umeng_socialize_bean_SocializeConfig_Handler:Com.Umeng.Socialize.Controller.IUMSocialServiceInvoker, Umeng.Social.Droid")]
+			set;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.umeng.socialize.controller']/interface[@name='UMSocialService']/method[@name='getEntity' and count(parameter)=0]"
+		global::Com.Umeng.Socialize.Bean.SocializeEntity Entity {
+			// Only getEntity is registered, so Entity is read-only from managed code.
+			// SetEntityName and SetCustomId change state through their own Java methods, not
+			// through this property. Adding a setter here would need a matching Java setEntity
+			// method and its own Register attribute.
+			[Register ("getEntity", "()Lcom/umeng/socialize/bean/SocializeEntity;", "GetGetEntityHandler:Com.Umeng.Socialize.Controller.IUMSocialServiceInvoker, Umeng.Social.Droid")]
+			get;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.umeng.socialize.controller']/interface[@name='UMSocialService']/method[@name='hasShareContent' and count(parameter)=0]"
+		bool HasShareContent {
+			// The Java method is hasShareContent rather than a get-prefixed name, yet it is
+			// exposed as a property. The descriptor ()Z declares a Java boolean return, which maps
+			// to bool. Turning this back into a method would change the interface for every
+			// implementer. The registered name must stay hasShareContent either way.
+			[Register ("hasShareContent", "()Z", "GetHasShareContentHandler:Com.Umeng.Socialize.Controller.IUMSocialServiceInvoker, Umeng.Social.Droid")]
+			get;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.umeng.socialize.controller']/interface[@name='UMSocialService']/method[@name='hasShareImage' and count(parameter)=0]"
+		bool HasShareImage {
+			// This has the same shape as HasShareContent: hasShareImage with ()Z. SetShareImage is
+			// marked obsolete, while SetShareMedia takes the wider IUMediaObject and returns a
+			// bool. The overloads of RegisterListener and SetAppWebSite share a Java name and
+			// differ only in their descriptors, so the descriptor is what selects the Java method.
+			// Java varargs appear as array descriptors bound to params arrays: String... in Follow
+			// is [Ljava/lang/String;, and int... in OpenUserCenter is [I.
+			[Register ("hasShareImage", "()Z", "GetHasShareImageHandler:Com.Umeng.Socialize.Controller.IUMSocialServiceInvoker, Umeng.Social.Droid")]
+			get;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.umeng.socialize.controller']/interface[@name='UMSocialService']/method[@name='registerListener' and count(parameter)=1 and parameter[1][@type='com.umeng.socialize.bean.CallbackConfig.ICallbackListener']]"
+		[Register ("registerListener", "(Lcom/umeng/socialize/bean/CallbackConfig$ICallbackListener;)Z", "GetRegisterListener_Lcom_umeng_socialize_bean_CallbackConfig_ICallbackListener_Handler:Com.Umeng.Socialize.Controller.IUMSocialServiceInvoker, Umeng.Social.Droid")]
+		bool RegisterListener (global::Com.Umeng.Socialize.Bean.CallbackConfig.ICallbackListener p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.umeng.socialize.controller']/interface[@name='UMSocialService']/method[@name='registerListener' and count(parameter)=2 and parameter[1][@type='com.umeng.socialize.bean.CallbackConfig.ICallbackListener'] and parameter[2][@type='int']]"
+		[Register ("registerListener", "(Lcom/umeng/socialize/bean/CallbackConfig$ICallbackListener;I)Z", "GetRegisterListener_Lcom_umeng_socialize_bean_CallbackConfig_ICallbackListener_IHandler:Com.Umeng.Socialize.Controller.IUMSocialServiceInvoker, Umeng.Social.Droid")]
+		bool RegisterListener (global::Com.Umeng.Socialize.Bean.CallbackConfig.ICallbackListener p0, int p1);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.umeng.socialize.controller']/interface[@name='UMSocialService']/method[@name='setAppWebSite' and count(parameter)=2 and parameter[1][@type='com.umeng.socialize.bean.SHARE_MEDIA'] and parameter[2][@type='java.lang.String']]"
+		[Register ("setAppWebSite", "(Lcom/umeng/socialize/bean/SHARE_MEDIA;Ljava/lang/String;)V", "GetSetAppWebSite_Lcom_umeng_socialize_bean_SHARE_MEDIA_Ljava_lang_String_Handler:Com.Umeng.Socialize.Controller.IUMSocialServiceInvoker, Umeng.Social.Droid")]
+		void SetAppWebSite (global::Com.Umeng.Socialize.Bean.SHARE_MEDIA p0, string p1);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.umeng.socialize.controller']/interface[@name='UMSocialService']/method[@name='setAppWebSite' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setAppWebSite", "(Ljava/lang/String;)V", "GetSetAppWebSite_Ljava_lang_String_Handler:Com.Umeng.Socialize.Controller.IUMSocialServiceInvoker, Umeng.Social.Droid")]
+		void SetAppWebSite (string p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.umeng.socialize.controller']/interface[@name='UMSocialService']/method[@name='setCustomId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setCustomId", "(Ljava/lang/String;)V", "GetSetCustomId_Ljava_lang_String_Handler:Com.Umeng.Socialize.Controller.IUMSocialServiceInvoker, Umeng.Social.Droid")]
+		void SetCustomId (string p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.umeng.socialize.controller']/interface[@name='UMSocialService']/method[@name='setEntityName' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setEntityName", "(Ljava/lang/String;)V", "GetSetEntityName_Ljava_lang_String_Handler:Com.Umeng.Socialize.Controller.IUMSocialServiceInvoker, Umeng.Social.Droid")]
+		void SetEntityName (string p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.umeng.socialize.controller']/interface[@name='UMSocialService']/method[@name='setGlobalConfig' and count(parameter)=1 and parameter[1][@type='com.umeng.socialize.bean.SocializeConfig']]"
+		[Register ("setGlobalConfig", "(Lcom/umeng/socialize/bean/SocializeConfig;)V", "GetSetGlobalConfig_Lcom_umeng_socialize_bean_SocializeConfig_Handler:Com.Umeng.Socialize.Controller.IUMSocialServiceInvoker, Umeng.Social.Droid")]
+		void SetGlobalConfig (global::Com.Umeng.Socialize.Bean.SocializeConfig p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.umeng.socialize.controller']/interface[@name='UMSocialService']/method[@name='setShareContent' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setShareContent", "(Ljava/lang/String;)V", "GetSetShareContent_Ljava_lang_String_Handler:Com.Umeng.Socialize.Controller.IUMSocialServiceInvoker, Umeng.Social.Droid")]
+		void SetShareContent (string p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.umeng.socialize.controller']/interface[@name='UMSocialService']/method[@name='setShareImage' and count(parameter)=1 and parameter[1][@type='com.umeng.socialize.media.UMImage']]"
+		[Obsolete ("deprecated")]
+		[Register ("setShareImage", "(Lcom/umeng/socialize/media/UMImage;)V", "GetSetShareImage_Lcom_umeng_socialize_media_UMImage_Handler:Com.Umeng.Socialize.Controller.IUMSocialServiceInvoker, Umeng.Social.Droid")]
+		void SetShareImage (global::Com.Umeng.Socialize.Media.UMImage p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.umeng.socialize.controller']/interface[@name='UMSocialService']/method[@name='setShareMedia' and count(parameter)=1 and parameter[1][@type='com.umeng.socialize.media.UMediaObject']]"
+		[Register ("setShareMedia", "(Lcom/umeng/socialize/media/UMediaObject;)Z", "GetSetShareMedia_Lcom_umeng_socialize_media_UMediaObject_Handler:Com.Umeng.Socialize.Controller.IUMSocialServiceInvoker, Umeng.Social.Droid")]
+		bool SetShareMedia (global::Com.Umeng.Socialize.Media.IUMediaObject p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.umeng.socialize.controller']/interface[@name='UMSocialService']/method[@name='setShareType' and count(parameter)=1 and parameter[1][@type='com.umeng.socialize.bean.ShareType']]"
+		[Register ("setShareType", "(Lcom/umeng/socialize/bean/ShareType;)V", "GetSetShareType_Lcom_umeng_socialize_bean_ShareType_Handler:Com.Umeng.Socialize.Controller.IUMSocialServiceInvoker, Umeng.Social.Droid")]
+		void SetShareType (global::Com.Umeng.Socialize.Bean.ShareType p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.umeng.socialize.controller']/interface[@name='UMSocialService']/method[@name='unregisterListener' and count(parameter)=1 and parameter[1][@type='com.umeng.socialize.bean.CallbackConfig.ICallbackListener']]"
+		[Register ("unregisterListener", "(Lcom/umeng/socialize/bean/CallbackConfig$ICallbackListener;)Z", "GetUnregisterListener_Lcom_umeng_socialize_bean_CallbackConfig_ICallbackListener_Handler:Com.Umeng.Socialize.Controller.IUMSocialServiceInvoker, Umeng.Social.Droid")]
+		bool UnregisterListener (global::Com.Umeng.Socialize.Bean.CallbackConfig.ICallbackListener p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.umeng.socialize.controller']/interface[@name='UMSocialService']/method[@name='follow' and count(parameter)=4 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.umeng.socialize.bean.SHARE_MEDIA'] and parameter[3][@type='com.umeng.socialize.controller.listener.SocializeListeners.MulStatusListener'] and parameter[4][@type='java.lang.String...']]"
+		[Register ("follow", "(Landroid/content/Context;Lcom/umeng/socialize/bean/SHARE_MEDIA;Lcom/umeng/socialize/controller/listener/SocializeListeners$MulStatusListener;[Ljava/lang/String;)V", "GetFollow_Landroid_content_Context_Lcom_umeng_socialize_bean_SHARE_MEDIA_Lcom_umeng_socialize_controller_listener_SocializeListeners_MulStatusListener_arrayLjava_lang_String_Handler:Com.Umeng.Socialize.Controller.IUMSocialServiceInvoker, Umeng.Social.Droid")]
+		void Follow (global::Android.Content.Context p0, global::Com.Umeng.Socialize.Bean.SHARE_MEDIA p1, global::Com.Umeng.Socialize.Controller.Listener.SocializeListeners.IMulStatusListener p2, params string[] p3);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.umeng.socialize.controller']/interface[@name='UMSocialService']/method[@name='getFriends' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.umeng.socialize.controller.listener.SocializeListeners.FetchFriendsListener'] and parameter[3][@type='com.umeng.socialize.bean.SHARE_MEDIA']]"
+		[Register ("getFriends", "(Landroid/content/Context;Lcom/umeng/socialize/controller/listener/SocializeListeners$FetchFriendsListener;Lcom/umeng/socialize/bean/SHARE_MEDIA;)V", "GetGetFriends_Landroid_content_Context_Lcom_umeng_socialize_controller_listener_SocializeListeners_FetchFriendsListener_Lcom_umeng_socialize_bean_SHARE_MEDIA_Handler:Com.Umeng.Socialize.Controller.IUMSocialServiceInvoker, Umeng.Social.Droid")]
+		void GetFriends (global::Android.Content.Context p0, global::Com.Umeng.Socialize.Controller.Listener.SocializeListeners.IFetchFriendsListener p1, global::Com.Umeng.Socialize.Bean.SHARE_MEDIA p2);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.umeng.socialize.controller']/interface[@name='UMSocialService']/method[@name='getPlatformInfo' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.umeng.socialize.bean.SHARE_MEDIA'] and parameter[3][@type='com.umeng.socialize.controller.listener.SocializeListeners.UMDataListener']]"
+		[Register ("getPlatformInfo", "(Landroid/content/Context;Lcom/umeng/socialize/bean/SHARE_MEDIA;Lcom/umeng/socialize/controller/listener/SocializeListeners$UMDataListener;)V", "GetGetPlatformInfo_Landroid_content_Context_Lcom_umeng_socialize_bean_SHARE_MEDIA_Lcom_umeng_socialize_controller_listener_SocializeListeners_UMDataListener_Handler:Com.Umeng.Socialize.Controller.IUMSocialServiceInvoker, Umeng.Social.Droid")]
+		void GetPlatformInfo (global::Android.Content.Context p0, global::Com.Umeng.Socialize.Bean.SHARE_MEDIA p1, global::Com.Umeng.Socialize.Controller.Listener.SocializeListeners.IUMDataListener p2);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.umeng.socialize.controller']/interface[@name='UMSocialService']/method[@name='getUserInfo' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.umeng.socialize.controller.listener.SocializeListeners.FetchUserListener']]"
+		[Register ("getUserInfo", "(Landroid/content/Context;Lcom/umeng/socialize/controller/listener/SocializeListeners$FetchUserListener;)V", "GetGetUserInfo_Landroid_content_Context_Lcom_umeng_socialize_controller_listener_SocializeListeners_FetchUserListener_Handler:Com.Umeng.Socialize.Controller.IUMSocialServiceInvoker, Umeng.Social.Droid")]
+		void GetUserInfo (global::Android.Content.Context p0, global::Com.Umeng.Socialize.Controller.Listener.SocializeListeners.IFetchUserListener p1);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.umeng.socialize.controller']/interface[@name='UMSocialService']/method[@name='initEntity' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.umeng.socialize.controller.listener.SocializeListeners.SocializeClientListener']]"
+		[Register ("initEntity", "(Landroid/content/Context;Lcom/umeng/socialize/controller/listener/SocializeListeners$SocializeClientListener;)V", "GetInitEntity_Landroid_content_Context_Lcom_umeng_socialize_controller_listener_SocializeListeners_SocializeClientListener_Handler:Com.Umeng.Socialize.Controller.IUMSocialServiceInvoker, Umeng.Social.Droid")]
+		void InitEntity (global::Android.Content.Context p0, global::Com.Umeng.Socialize.Controller.Listener.SocializeListeners.ISocializeClientListener p1);
+
+	}
+}
