@@ -60,9 +60,10 @@ namespace VelleRio.Application
 
         /// <summary>
         /// All filters are passed through as given; followCarrierbill, state and the province and
-        /// city values are not checked here.
+        /// city values are not checked here. page is an item offset; left out, the first ten are
+        /// asked for, as the order hall's first load does.
         /// </summary>
-        public Task<System.Collections.Generic.IList<Carrierbill>> GetCarriersAsync(bool followCarrierbill, string state, string carrierid, string startp, string startc, string endp, string endc, string carlength, int page, int count)
+        public Task<System.Collections.Generic.IList<Carrierbill>> GetCarriersAsync(bool followCarrierbill, string state, string carrierid, string startp, string startc, string endp, string endc, string carlength, int page = 0, int count = 10)
         {
             return Run<System.Collections.Generic.IList<Carrierbill>>(() => mCarrierbillService.GetCarriers(followCarrierbill, state, carrierid, startp, startc, endp, endc, carlength, page, count));
         }

@@ -131,7 +131,7 @@ namespace VelleRio.Repository
                     CarLength = item.CarLength,
                     DriverName = item.DriverName,
                     DriverPhone = item.DriverPhone,
-                    ApproveState = item.ApproveState,
+                    ApproveState = (ApproveState)item.ApproveState,
                 });
             }
             return carList;
@@ -156,7 +156,7 @@ namespace VelleRio.Repository
                 CarType = result.CarType,
                 DriverName = result.DriverName,
                 DriverPhone = result.DriverPhone,
-                ApproveState = result.ApproveState,
+                ApproveState = (ApproveState)result.ApproveState,
                 CarPicUrl = result.CarPic,
                 DriverCardPicUrl = result.DriverCardPic,
                 DrivingPicUrl = result.DrivingPic,

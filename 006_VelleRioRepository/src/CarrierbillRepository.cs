@@ -36,7 +36,7 @@ namespace VelleRio.Repository
                         DispOfficer = each.DispOfficer,
                         DispPhone = each.DispPhone,
                         DeliverDate = each.DeliverDate,
-                        CarrierbillType = each.CarrierbillType,
+                        CarrierbillType = (CarrierbillType)each.CarrierbillType,
                         GradPrice = each.GradPrice,
                         GradRemarks = each.GradRemarks
                     });
@@ -95,7 +95,7 @@ namespace VelleRio.Repository
                     DispOfficer = each.DispOfficer,
                     DispPhone = each.DispPhone,
                     DeliverDate = each.DeliverDate,
-                    CarrierbillType = each.CarrierbillType,
+                    CarrierbillType = (CarrierbillType)each.CarrierbillType,
                     OrderState = each.OrderState
                 });
             }
@@ -126,7 +126,7 @@ namespace VelleRio.Repository
                 DispOfficer = result.Data.DispOfficer,
                 DispPhone = result.Data.DispPhone,
                 DeliverDate = result.Data.DeliverDate,
-                CarrierbillType = result.Data.CarrierbillType,
+                CarrierbillType = (CarrierbillType)result.Data.CarrierbillType,
                 GradPrice = result.Data.GradPrice,
                 GradRemarks = result.Data.GradRemarks,
                 LocateX = result.Data.LocateX,

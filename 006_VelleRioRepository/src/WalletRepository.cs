@@ -49,7 +49,7 @@ namespace VelleRio.Repository
                         WalletID = item.WalletID,
                         Count = item.Count,
                         RmbCount = item.RmbCount,
-                        OperatorType = item.OperatorType,
+                        OperatorType = (OperatorType)item.OperatorType,
                         OutRemarks = item.OutRemarks
                     });
             }
