@@ -5,7 +5,6 @@ using Android.Content;
 using Android.OS;
 using VelleRio.Application;
 using VELLERIO.Core.Domain;
-using CYDEBEX.DroidHelper.Helper;
 using Android.Widget;
 using Android.Views;
 using Android.Graphics;
@@ -75,7 +74,7 @@ namespace CapacityCloudPlatformApp
 			mBtnGrad = FindViewById<Button>(Resource.Id.btn_account_login_btn);
 			mBtnGrad.Click +=  new EventHandler((e,s) => 
 			                                         {
-															if(mState == ApproveState.已通过)
+															if(mState == ApproveState.Pass)
 															{
 																var intent2 = new Intent(this, typeof(GradDetailActivity));
 																intent2.PutExtra("CarrierbillID", mCarrierbillID);
@@ -124,7 +123,7 @@ namespace CapacityCloudPlatformApp
 				mState = carrier.ApproveState;
 				// A bill already bid on shows the bid result and hides the button, so a second bid
 				// can't be started from here.
-				if(carrierbill.CarrierbillType == CarrierbillType.抢单)
+				if(carrierbill.CarrierbillType == CarrierbillType.AlreadyGrad)
 				{
 					FindViewById<View>(Resource.Id.lay_grad_result).Visibility = ViewStates.Visible;
 					// Falls back to the yuan unit when no unit was stored, e.g. a price of 500

@@ -99,12 +99,12 @@ namespace CapacityCloudPlatformApp
                 }
                 // While approval is pending or after it has passed, the images and the submit
                 // button are locked.
-                if (mState == ApproveState.Approving || mState == ApproveState.Passed)
+                if (mState == ApproveState.Wait || mState == ApproveState.Pass)
                 {
                     mIvHead.Enabled = false;
                     mIvCard.Enabled = false;
                     mBtnGrad.Enabled = false;
-                    mBtnGrad.Text = mState == ApproveState.Approving ? "正在认证" : "已通过";
+                    mBtnGrad.Text = mState == ApproveState.Wait ? "正在认证" : "已通过";
                 }
             }
             catch (Exception ex)

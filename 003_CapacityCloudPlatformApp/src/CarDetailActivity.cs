@@ -178,11 +178,11 @@ namespace CapacityCloudPlatformApp
                 this.mSpCarType.SetSelection(selectedType);
 
                 // While approval is pending or passed, submitting and changing photos are locked;
-                // the text fields and Save stay usable. NoPass and unknown states leave everything
+                // the text fields and Save stay usable. NotPass and unknown states leave everything
                 // enabled.
                 switch (car.ApproveState)
                 {
-                    case ApproveState.ING:
+                    case ApproveState.Wait:
                         this.mBtnApprove.Text = "认证中";
                         this.mBtnApprove.Enabled = false;
                         this.mIbtnCardPic.Enabled = false;
@@ -190,7 +190,7 @@ namespace CapacityCloudPlatformApp
                         this.mIbtnDriverPic.Enabled = false;
                         this.mIbtnDrivingPic.Enabled = false;
                         break;
-                    case ApproveState.PASS:
+                    case ApproveState.Pass:
                         this.mBtnApprove.Text = "已通过认证";
                         this.mBtnApprove.Enabled = false;
                         this.mIbtnCardPic.Enabled = false;
@@ -198,7 +198,7 @@ namespace CapacityCloudPlatformApp
                         this.mIbtnDriverPic.Enabled = false;
                         this.mIbtnDrivingPic.Enabled = false;
                         break;
-                    case ApproveState.NoPass:
+                    case ApproveState.NotPass:
                     default:
                         break;
                 }

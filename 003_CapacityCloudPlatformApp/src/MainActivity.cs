@@ -7,9 +7,7 @@ using Android.Views;
 using Android.Widget;
 using Android.OS;
 using Com.Umeng.Update;
-using Com.Baidu.Location;
 using Com.Umeng.Message;
-using Com.Umeng.Message.Proguard;
 using System.Threading.Tasks;
 using Com.Baidu.Navisdk;
 using Com.Baidu.Navisdk.Util;
@@ -191,7 +189,9 @@ namespace CapacityCloudPlatformApp
         {
             base.OnCreate();
             // Sets the network dependency once per process, before any activity makes a request.
-            DependFactory.SetNetDepend(new DroidDepend.RestSharpNetDepend("http://cydevex.example/CYDEVEX"));
+            // CYDEVEX_URL, when set, points the app at another service.
+            DependFactory.SetNetDepend(new DroidDepend.RestSharpNetDepend(
+                System.Environment.GetEnvironmentVariable("CYDEVEX_URL") ?? "http://cydevex.example/CYDEVEX"));
         }
     }
 }

@@ -171,13 +171,13 @@ namespace CapacityCloudPlatformApp
                     mHolder.TvNum.Text = mCarrierbill.GoodNum;
                     mHolder.TvCarlength.Text = mCarrierbill.CarLength;
                     mHolder.TvNumUnit.Text = mCarrierbill.GoodNumUnit;
-                    // Any type other than OnDelivering or Received is shown as 已收货.
-                    if (mCarrierbill.CarrierbillType == CarrierbillType.OnDelivering)
+                    // Any type other than AlreadyCarry or WaitCarry is shown as 已收货.
+                    if (mCarrierbill.CarrierbillType == CarrierbillType.AlreadyCarry)
                     {
                         mHolder.BtnOrderState.Text = "已运";
                         mHolder.BtnOrderState.SetBackgroundDrawable(Resources.GetDrawable(Resource.Drawable.running_load));
                     }
-                    else if (mCarrierbill.CarrierbillType == CarrierbillType.Received)
+                    else if (mCarrierbill.CarrierbillType == CarrierbillType.WaitCarry)
                     {
                         mHolder.BtnOrderState.Text = "待运";
                         mHolder.BtnOrderState.SetBackgroundDrawable(Resources.GetDrawable(Resource.Drawable.wait_deliver));

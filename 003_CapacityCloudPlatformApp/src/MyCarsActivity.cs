@@ -101,13 +101,13 @@ namespace CapacityCloudPlatformApp
                     string state = "未提交";
                     switch (c.ApproveState)
                     {                        
-                        case ApproveState.Fail:
+                        case ApproveState.NotPass:
                             state = "未通过";
                             break;
                         case ApproveState.Pass:
                             state = "已通过";
                             break;
-                        case ApproveState.Waiting:
+                        case ApproveState.Wait:
                             state = "认证中";
                             break;
                     }

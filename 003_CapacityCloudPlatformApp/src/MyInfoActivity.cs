@@ -42,14 +42,14 @@ namespace CapacityCloudPlatformApp
                 var c = await ca.GetAsync(CYDEBEX.XInfrastructure.Configuration.GlobalInfo.UserID);
                 switch (c.CarrierType)
                 {                    
-                    case CarrierType.Team://车队的时候
+                    case CarrierType.Fleet://车队的时候
                         mTvCarrierbillType.Text = "车队";
                         break;
-                    case CarrierType.DriverSelf://个人车主
+                    case CarrierType.Personal://个人车主
                         mTvCarrierbillType.Text = "个人车主";
                         break;
-                    // Depot and any unlisted carrier type both display "配货站".
-                    case CarrierType.Depot://配货站
+                    // Station and any unlisted carrier type both display "配货站".
+                    case CarrierType.Station://配货站
                     default:
                         mTvCarrierbillType.Text = "配货站";
                         break;

@@ -445,6 +445,12 @@ namespace CapacityCloudPlatformApp {
 			// aapt resource value: 0x7f060000
 			public const int Xamarin_effects = 2131099648;
 			
+			// aapt resource value: 0x7f060020
+			public const int carLength = 2131099680;
+			
+			// aapt resource value: 0x7f060021
+			public const int carType = 2131099681;
+			
 			// aapt resource value: 0x7f06001d
 			public const int carlength = 2131099677;
 			
@@ -657,6 +663,9 @@ namespace CapacityCloudPlatformApp {
 			// aapt resource value: 0x7f080005
 			public const int confirm = 2131230725;
 			
+			// aapt resource value: 0x7f080018
+			public const int gray_black = 2131230744;
+			
 			// aapt resource value: 0x7f080006
 			public const int info = 2131230726;
 			
@@ -722,6 +731,9 @@ namespace CapacityCloudPlatformApp {
 			
 			// aapt resource value: 0x7f080014
 			public const int umeng_socialize_ucenter_bg = 2131230740;
+			
+			// aapt resource value: 0x7f080019
+			public const int yellow = 2131230745;
 			
 			/// <summary>
 			/// Same startup hook as the outer class.
@@ -801,6 +813,15 @@ namespace CapacityCloudPlatformApp {
 			// aapt resource value: 0x7f020008
 			public const int actionsheet_top_pressed = 2130837512;
 			
+			// aapt resource value: 0x7f0200f8
+			public const int ad_1 = 2130837752;
+			
+			// aapt resource value: 0x7f0200f9
+			public const int ad_2 = 2130837753;
+			
+			// aapt resource value: 0x7f0200fa
+			public const int ad_3 = 2130837754;
+			
 			// aapt resource value: 0x7f020009
 			public const int all_ico = 2130837513;
 			
@@ -879,6 +900,9 @@ namespace CapacityCloudPlatformApp {
 			// aapt resource value: 0x7f020022
 			public const int defaultavatar = 2130837538;
 			
+			// aapt resource value: 0x7f0200fb
+			public const int face = 2130837755;
+			
 			// aapt resource value: 0x7f020023
 			public const int fileisup = 2130837539;
 			
@@ -894,6 +918,9 @@ namespace CapacityCloudPlatformApp {
 			// aapt resource value: 0x7f020027
 			public const int follow_ico = 2130837543;
 			
+			// aapt resource value: 0x7f0200fc
+			public const int frame_bottom = 2130837756;
+			
 			// aapt resource value: 0x7f020028
 			public const int goods = 2130837544;
 			
@@ -902,6 +929,9 @@ namespace CapacityCloudPlatformApp {
 			
 			// aapt resource value: 0x7f02002a
 			public const int goodsweight = 2130837546;
+			
+			// aapt resource value: 0x7f0200fd
+			public const int grab_btn_selected = 2130837757;
 			
 			// aapt resource value: 0x7f02002b
 			public const int home = 2130837547;
@@ -918,6 +948,15 @@ namespace CapacityCloudPlatformApp {
 			// aapt resource value: 0x7f02002f
 			public const int ic_launcher = 2130837551;
 			
+			// aapt resource value: 0x7f0200fe
+			public const int icon_action_makecall = 2130837758;
+			
+			// aapt resource value: 0x7f0200ff
+			public const int icon_certified = 2130837759;
+			
+			// aapt resource value: 0x7f020100
+			public const int icon_uncertified = 2130837760;
+			
 			// aapt resource value: 0x7f020030
 			public const int immediate = 2130837552;
 			
@@ -929,6 +968,9 @@ namespace CapacityCloudPlatformApp {
 			
 			// aapt resource value: 0x7f020033
 			public const int line = 2130837555;
+			
+			// aapt resource value: 0x7f020101
+			public const int main_load_ing = 2130837761;
 			
 			// aapt resource value: 0x7f020034
 			public const int mycarline = 2130837556;
@@ -990,6 +1032,9 @@ namespace CapacityCloudPlatformApp {
 			// aapt resource value: 0x7f020047
 			public const int ptrsharp_serious_business_gradient = 2130837575;
 			
+			// aapt resource value: 0x7f020102
+			public const int refresh_attentioned_grab_btn = 2130837762;
+			
 			// aapt resource value: 0x7f020048
 			public const int remarks = 2130837576;
 			
@@ -1010,6 +1055,9 @@ namespace CapacityCloudPlatformApp {
 			
 			// aapt resource value: 0x7f02004e
 			public const int rounded_edittext_no_right = 2130837582;
+			
+			// aapt resource value: 0x7f020103
+			public const int running_load = 2130837763;
 			
 			// aapt resource value: 0x7f02004f
 			public const int save = 2130837583;
@@ -1506,6 +1554,12 @@ namespace CapacityCloudPlatformApp {
 			// aapt resource value: 0x7f0200f3
 			public const int vehiclelength = 2130837747;
 			
+			// aapt resource value: 0x7f020104
+			public const int wait_deliver = 2130837764;
+			
+			// aapt resource value: 0x7f020105
+			public const int welcome = 2130837765;
+			
 			// aapt resource value: 0x7f0200f4
 			public const int welfirst = 2130837748;
 			
@@ -1539,6 +1593,27 @@ namespace CapacityCloudPlatformApp {
 		/// </summary>
 		public class Id {
 			
+			// aapt resource value: 0x7f0a0126
+			public const int ContainFragment = 2131362086;
+			
+			// aapt resource value: 0x7f0a0127
+			public const int Cost_tv_CostPrice = 2131362087;
+			
+			// aapt resource value: 0x7f0a0128
+			public const int Cost_tv_CostState = 2131362088;
+			
+			// aapt resource value: 0x7f0a0129
+			public const int Cost_tv_CostType = 2131362089;
+			
+			// aapt resource value: 0x7f0a012a
+			public const int Loading = 2131362090;
+			
+			// aapt resource value: 0x7f0a012b
+			public const int LoadingProgressBar = 2131362091;
+			
+			// aapt resource value: 0x7f0a012c
+			public const int XvpWelcome = 2131362092;
+			
 			// aapt resource value: 0x7f0a0081
 			public const int aboutus = 2131361921;
 			
@@ -1551,8 +1626,41 @@ namespace CapacityCloudPlatformApp {
 			// aapt resource value: 0x7f0a000c
 			public const int bold = 2131361804;
 			
+			// aapt resource value: 0x7f0a012d
+			public const int btnConfirmCarInfo = 2131362093;
+			
+			// aapt resource value: 0x7f0a012e
+			public const int btnInCarPic = 2131362094;
+			
+			// aapt resource value: 0x7f0a012f
+			public const int btnInCardPic = 2131362095;
+			
+			// aapt resource value: 0x7f0a0130
+			public const int btnInDriverPic = 2131362096;
+			
+			// aapt resource value: 0x7f0a0131
+			public const int btnInDrivingPic = 2131362097;
+			
 			// aapt resource value: 0x7f0a0056
 			public const int btnLogin = 2131361878;
+			
+			// aapt resource value: 0x7f0a0132
+			public const int btnOrderState = 2131362098;
+			
+			// aapt resource value: 0x7f0a0133
+			public const int btnWithdrawWallet = 2131362099;
+			
+			// aapt resource value: 0x7f0a0134
+			public const int btn_account_login_btn = 2131362100;
+			
+			// aapt resource value: 0x7f0a0135
+			public const int btn_code = 2131362101;
+			
+			// aapt resource value: 0x7f0a0136
+			public const int btn_price = 2131362102;
+			
+			// aapt resource value: 0x7f0a0137
+			public const int btn_signin = 2131362103;
 			
 			// aapt resource value: 0x7f0a0047
 			public const int btnalreadycarrier = 2131361863;
@@ -1590,8 +1698,20 @@ namespace CapacityCloudPlatformApp {
 			// aapt resource value: 0x7f0a0044
 			public const int btntrue = 2131361860;
 			
+			// aapt resource value: 0x7f0a0138
+			public const int car_code = 2131362104;
+			
+			// aapt resource value: 0x7f0a0139
+			public const int card = 2131362105;
+			
 			// aapt resource value: 0x7f0a0020
 			public const int carlengthfl = 2131361824;
+			
+			// aapt resource value: 0x7f0a013a
+			public const int carline_textview_end = 2131362106;
+			
+			// aapt resource value: 0x7f0a013b
+			public const int carline_textview_start = 2131362107;
 			
 			// aapt resource value: 0x7f0a002f
 			public const int carlinelistview = 2131361839;
@@ -1599,8 +1719,101 @@ namespace CapacityCloudPlatformApp {
 			// aapt resource value: 0x7f0a0065
 			public const int carlist = 2131361893;
 			
+			// aapt resource value: 0x7f0a013c
+			public const int carriage_layout_list = 2131362108;
+			
 			// aapt resource value: 0x7f0a004f
 			public const int carriberbilllist = 2131361871;
+			
+			// aapt resource value: 0x7f0a013d
+			public const int carrierbill_all_listview = 2131362109;
+			
+			// aapt resource value: 0x7f0a013e
+			public const int carrierbill_imageview_calldriver = 2131362110;
+			
+			// aapt resource value: 0x7f0a013f
+			public const int carrierbill_imageview_callsender = 2131362111;
+			
+			// aapt resource value: 0x7f0a0140
+			public const int carrierbill_textview_callphone = 2131362112;
+			
+			// aapt resource value: 0x7f0a0141
+			public const int carrierbill_textview_carcode = 2131362113;
+			
+			// aapt resource value: 0x7f0a0142
+			public const int carrierbill_textview_carlength = 2131362114;
+			
+			// aapt resource value: 0x7f0a0143
+			public const int carrierbill_textview_contacts = 2131362115;
+			
+			// aapt resource value: 0x7f0a0144
+			public const int carrierbill_textview_drivername = 2131362116;
+			
+			// aapt resource value: 0x7f0a0145
+			public const int carrierbill_textview_driverphone = 2131362117;
+			
+			// aapt resource value: 0x7f0a0146
+			public const int carrierbill_textview_endaddress = 2131362118;
+			
+			// aapt resource value: 0x7f0a0147
+			public const int carrierbill_textview_gradprice = 2131362119;
+			
+			// aapt resource value: 0x7f0a0148
+			public const int carrierbill_textview_gradremarks = 2131362120;
+			
+			// aapt resource value: 0x7f0a0149
+			public const int carrierbill_textview_num = 2131362121;
+			
+			// aapt resource value: 0x7f0a014a
+			public const int carrierbill_textview_numunit = 2131362122;
+			
+			// aapt resource value: 0x7f0a014b
+			public const int carrierbill_textview_remarks = 2131362123;
+			
+			// aapt resource value: 0x7f0a014c
+			public const int carrierbill_textview_senddate = 2131362124;
+			
+			// aapt resource value: 0x7f0a014d
+			public const int carrierbill_textview_startaddress = 2131362125;
+			
+			// aapt resource value: 0x7f0a014e
+			public const int carrierbill_textview_type = 2131362126;
+			
+			// aapt resource value: 0x7f0a014f
+			public const int carrierbillfindlist_btn_carlength = 2131362127;
+			
+			// aapt resource value: 0x7f0a0150
+			public const int carrierbillfindlist_btn_end = 2131362128;
+			
+			// aapt resource value: 0x7f0a0151
+			public const int carrierbillfindlist_btn_start = 2131362129;
+			
+			// aapt resource value: 0x7f0a0152
+			public const int carrierbillfindlist_btn_state = 2131362130;
+			
+			// aapt resource value: 0x7f0a0153
+			public const int carrierbilllistitem_btn_orderstate = 2131362131;
+			
+			// aapt resource value: 0x7f0a0154
+			public const int carrierbilllistitem_tv_carlength = 2131362132;
+			
+			// aapt resource value: 0x7f0a0155
+			public const int carrierbilllistitem_tv_end = 2131362133;
+			
+			// aapt resource value: 0x7f0a0156
+			public const int carrierbilllistitem_tv_num = 2131362134;
+			
+			// aapt resource value: 0x7f0a0157
+			public const int carrierbilllistitem_tv_num_unit = 2131362135;
+			
+			// aapt resource value: 0x7f0a0158
+			public const int carrierbilllistitem_tv_send_date = 2131362136;
+			
+			// aapt resource value: 0x7f0a0159
+			public const int carrierbilllistitem_tv_start = 2131362137;
+			
+			// aapt resource value: 0x7f0a015a
+			public const int carrierbilllistitem_tv_type = 2131362138;
 			
 			// aapt resource value: 0x7f0a006f
 			public const int carriername = 2131361903;
@@ -1610,6 +1823,18 @@ namespace CapacityCloudPlatformApp {
 			
 			// aapt resource value: 0x7f0a0070
 			public const int carriertypeimage = 2131361904;
+			
+			// aapt resource value: 0x7f0a015b
+			public const int carry_button_alreadygrab = 2131362139;
+			
+			// aapt resource value: 0x7f0a015c
+			public const int carry_button_mycapital = 2131362140;
+			
+			// aapt resource value: 0x7f0a015d
+			public const int carry_button_nograb = 2131362141;
+			
+			// aapt resource value: 0x7f0a015e
+			public const int carry_button_publish = 2131362142;
 			
 			// aapt resource value: 0x7f0a002d
 			public const int cityflow = 2131361837;
@@ -1623,11 +1848,53 @@ namespace CapacityCloudPlatformApp {
 			// aapt resource value: 0x7f0a0002
 			public const int cubeout = 2131361794;
 			
+			// aapt resource value: 0x7f0a015f
+			public const int driver_name = 2131362143;
+			
+			// aapt resource value: 0x7f0a0160
+			public const int driver_phone = 2131362144;
+			
+			// aapt resource value: 0x7f0a0161
+			public const int etAddress = 2131362145;
+			
+			// aapt resource value: 0x7f0a0162
+			public const int etCarrierName = 2131362146;
+			
 			// aapt resource value: 0x7f0a0054
 			public const int etCode = 2131361876;
 			
+			// aapt resource value: 0x7f0a0163
+			public const int etInCarCode = 2131362147;
+			
+			// aapt resource value: 0x7f0a0164
+			public const int etInDriverName = 2131362148;
+			
+			// aapt resource value: 0x7f0a0165
+			public const int etInDriverPhone = 2131362149;
+			
 			// aapt resource value: 0x7f0a0053
 			public const int etPhone = 2131361875;
+			
+			// aapt resource value: 0x7f0a0166
+			public const int etRealName = 2131362150;
+			
+			// aapt resource value: 0x7f0a0167
+			public const int et_code = 2131362151;
+			
+			// aapt resource value: 0x7f0a0168
+			public const int et_end = 2131362152;
+			
+			// aapt resource value: 0x7f0a0169
+			public const int et_phone = 2131362153;
+			
+			// aapt resource value: 0x7f0a016a
+			public const int et_price = 2131362154;
+			
+			// aapt resource value: 0x7f0a016b
+			public const int et_remarks = 2131362155;
+			
+			// aapt resource value: 0x7f0a016c
+			public const int et_start = 2131362156;
 			
 			// aapt resource value: 0x7f0a006d
 			public const int etaddress = 2131361901;
@@ -1674,11 +1941,23 @@ namespace CapacityCloudPlatformApp {
 			// aapt resource value: 0x7f0a0015
 			public const int glCityStart = 2131361813;
 			
+			// aapt resource value: 0x7f0a016d
+			public const int gl_city_end = 2131362157;
+			
+			// aapt resource value: 0x7f0a016e
+			public const int gl_city_start = 2131362158;
+			
 			// aapt resource value: 0x7f0a0041
 			public const int gradunit = 2131361857;
 			
+			// aapt resource value: 0x7f0a016f
+			public const int grant = 2131362159;
+			
 			// aapt resource value: 0x7f0a0045
 			public const int guide = 2131361861;
+			
+			// aapt resource value: 0x7f0a0170
+			public const int head = 2131362160;
 			
 			// aapt resource value: 0x7f0a007b
 			public const int header = 2131361915;
@@ -1704,6 +1983,9 @@ namespace CapacityCloudPlatformApp {
 			// aapt resource value: 0x7f0a001b
 			public const int ibtndrivingpic = 2131361819;
 			
+			// aapt resource value: 0x7f0a0171
+			public const int ic_call = 2131362161;
+			
 			// aapt resource value: 0x7f0a007d
 			public const int icon = 2131361917;
 			
@@ -1727,6 +2009,21 @@ namespace CapacityCloudPlatformApp {
 			
 			// aapt resource value: 0x7f0a0018
 			public const int ivhead = 2131361816;
+			
+			// aapt resource value: 0x7f0a0172
+			public const int lVCarriers = 2131362162;
+			
+			// aapt resource value: 0x7f0a0173
+			public const int lay_grad_result = 2131362163;
+			
+			// aapt resource value: 0x7f0a0174
+			public const int layoutlistfooter_pb_loadmore = 2131362164;
+			
+			// aapt resource value: 0x7f0a0175
+			public const int layoutlistfooter_tv_loadmore = 2131362165;
+			
+			// aapt resource value: 0x7f0a0176
+			public const int length = 2131362166;
 			
 			// aapt resource value: 0x7f0a001f
 			public const int linearLayout1 = 2131361823;
@@ -1752,11 +2049,20 @@ namespace CapacityCloudPlatformApp {
 			// aapt resource value: 0x7f0a0052
 			public const int loginview = 2131361874;
 			
+			// aapt resource value: 0x7f0a0177
+			public const int lvMyCar = 2131362167;
+			
+			// aapt resource value: 0x7f0a0178
+			public const int lvWallet = 2131362168;
+			
 			// aapt resource value: 0x7f0a0075
 			public const int mycarline = 2131361909;
 			
 			// aapt resource value: 0x7f0a0076
 			public const int mycarrierbill = 2131361910;
+			
+			// aapt resource value: 0x7f0a0179
+			public const int mycarrierbillcost_lv = 2131362169;
 			
 			// aapt resource value: 0x7f0a000e
 			public const int normal = 2131361806;
@@ -1767,8 +2073,56 @@ namespace CapacityCloudPlatformApp {
 			// aapt resource value: 0x7f0a0064
 			public const int pager = 2131361892;
 			
+			// aapt resource value: 0x7f0a017a
+			public const int parent = 2131362170;
+			
+			// aapt resource value: 0x7f0a017b
+			public const int pbLdmore = 2131362171;
+			
 			// aapt resource value: 0x7f0a0050
 			public const int pb_load_progress = 2131361872;
+			
+			// aapt resource value: 0x7f0a017c
+			public const int personal_buttion_auth = 2131362172;
+			
+			// aapt resource value: 0x7f0a017d
+			public const int personal_buttion_concern = 2131362173;
+			
+			// aapt resource value: 0x7f0a017e
+			public const int personal_buttion_mycarrierbill = 2131362174;
+			
+			// aapt resource value: 0x7f0a017f
+			public const int personal_buttion_mycars = 2131362175;
+			
+			// aapt resource value: 0x7f0a0180
+			public const int personal_buttion_myinfo = 2131362176;
+			
+			// aapt resource value: 0x7f0a0181
+			public const int personal_buttion_setting = 2131362177;
+			
+			// aapt resource value: 0x7f0a0182
+			public const int personal_buttion_wallet = 2131362178;
+			
+			// aapt resource value: 0x7f0a0183
+			public const int personal_carrier_head = 2131362179;
+			
+			// aapt resource value: 0x7f0a0184
+			public const int personal_iv_type = 2131362180;
+			
+			// aapt resource value: 0x7f0a0185
+			public const int personal_tv_name = 2131362181;
+			
+			// aapt resource value: 0x7f0a0186
+			public const int personal_tv_type = 2131362182;
+			
+			// aapt resource value: 0x7f0a0187
+			public const int popopwindow_citys_layout = 2131362183;
+			
+			// aapt resource value: 0x7f0a0188
+			public const int popupwindow_carlength_carlength_fl = 2131362184;
+			
+			// aapt resource value: 0x7f0a0189
+			public const int popupwindow_state_state_linearlayout = 2131362185;
 			
 			// aapt resource value: 0x7f0a003d
 			public const int price = 2131361853;
@@ -1803,6 +2157,18 @@ namespace CapacityCloudPlatformApp {
 			// aapt resource value: 0x7f0a00fa
 			public const int pull_to_refresh_updated_at = 2131362042;
 			
+			// aapt resource value: 0x7f0a018a
+			public const int rBtnFirst = 2131362186;
+			
+			// aapt resource value: 0x7f0a018b
+			public const int rBtnSecond = 2131362187;
+			
+			// aapt resource value: 0x7f0a018c
+			public const int rBtnThird = 2131362188;
+			
+			// aapt resource value: 0x7f0a018d
+			public const int rGroup = 2131362189;
+			
 			// aapt resource value: 0x7f0a005a
 			public const int rbHome = 2131361882;
 			
@@ -1833,6 +2199,12 @@ namespace CapacityCloudPlatformApp {
 			// aapt resource value: 0x7f0a00b6
 			public const int slideBar = 2131361974;
 			
+			// aapt resource value: 0x7f0a018e
+			public const int sp_car = 2131362190;
+			
+			// aapt resource value: 0x7f0a018f
+			public const int sp_dw = 2131362191;
+			
 			// aapt resource value: 0x7f0a0042
 			public const int spcar = 2131361858;
 			
@@ -1841,6 +2213,12 @@ namespace CapacityCloudPlatformApp {
 			
 			// aapt resource value: 0x7f0a0011
 			public const int spcartype = 2131361809;
+			
+			// aapt resource value: 0x7f0a0190
+			public const int spinInCarLength = 2131362192;
+			
+			// aapt resource value: 0x7f0a0191
+			public const int spinInCarType = 2131362193;
 			
 			// aapt resource value: 0x7f0a0007
 			public const int stack = 2131361799;
@@ -1890,8 +2268,101 @@ namespace CapacityCloudPlatformApp {
 			// aapt resource value: 0x7f0a0077
 			public const int towallet = 2131361911;
 			
+			// aapt resource value: 0x7f0a0192
+			public const int tvCarCard = 2131362194;
+			
+			// aapt resource value: 0x7f0a0193
+			public const int tvCarName = 2131362195;
+			
+			// aapt resource value: 0x7f0a0194
+			public const int tvCarState = 2131362196;
+			
+			// aapt resource value: 0x7f0a0195
+			public const int tvCarrierLength = 2131362197;
+			
+			// aapt resource value: 0x7f0a0196
+			public const int tvCarrierbillType = 2131362198;
+			
+			// aapt resource value: 0x7f0a0197
+			public const int tvChargeCount = 2131362199;
+			
+			// aapt resource value: 0x7f0a0198
+			public const int tvChargeOperator = 2131362200;
+			
+			// aapt resource value: 0x7f0a0199
+			public const int tvCircsNumber = 2131362201;
+			
+			// aapt resource value: 0x7f0a019a
+			public const int tvCircsNumberUnit = 2131362202;
+			
+			// aapt resource value: 0x7f0a019b
+			public const int tvCircsType = 2131362203;
+			
+			// aapt resource value: 0x7f0a019c
+			public const int tvEndAdress = 2131362204;
+			
+			// aapt resource value: 0x7f0a019d
+			public const int tvLoadMore = 2131362205;
+			
+			// aapt resource value: 0x7f0a019e
+			public const int tvPhone = 2131362206;
+			
+			// aapt resource value: 0x7f0a019f
+			public const int tvSendDate = 2131362207;
+			
+			// aapt resource value: 0x7f0a01a0
+			public const int tvStartAdress = 2131362208;
+			
+			// aapt resource value: 0x7f0a01a1
+			public const int tvWalletCount = 2131362209;
+			
+			// aapt resource value: 0x7f0a01a2
+			public const int tvWalletLast = 2131362210;
+			
+			// aapt resource value: 0x7f0a01a3
+			public const int tvWalletTotal = 2131362211;
+			
+			// aapt resource value: 0x7f0a01a4
+			public const int tv_car_code = 2131362212;
+			
+			// aapt resource value: 0x7f0a01a5
+			public const int tv_car_length = 2131362213;
+			
+			// aapt resource value: 0x7f0a01a6
+			public const int tv_contacts = 2131362214;
+			
+			// aapt resource value: 0x7f0a01a7
+			public const int tv_end_address = 2131362215;
+			
+			// aapt resource value: 0x7f0a01a8
+			public const int tv_good_num = 2131362216;
+			
+			// aapt resource value: 0x7f0a01a9
+			public const int tv_good_num_unit = 2131362217;
+			
+			// aapt resource value: 0x7f0a01aa
+			public const int tv_good_type = 2131362218;
+			
+			// aapt resource value: 0x7f0a01ab
+			public const int tv_grad_price = 2131362219;
+			
+			// aapt resource value: 0x7f0a01ac
+			public const int tv_grad_remarks = 2131362220;
+			
 			// aapt resource value: 0x7f0a0051
 			public const int tv_load_more = 2131361873;
+			
+			// aapt resource value: 0x7f0a01ad
+			public const int tv_phone = 2131362221;
+			
+			// aapt resource value: 0x7f0a01ae
+			public const int tv_remarks = 2131362222;
+			
+			// aapt resource value: 0x7f0a01af
+			public const int tv_send_date = 2131362223;
+			
+			// aapt resource value: 0x7f0a01b0
+			public const int tv_start_address = 2131362224;
 			
 			// aapt resource value: 0x7f0a0030
 			public const int tvcarcode = 2131361840;
@@ -1991,6 +2462,9 @@ namespace CapacityCloudPlatformApp {
 			
 			// aapt resource value: 0x7f0a0120
 			public const int tvwallettotal = 2131362080;
+			
+			// aapt resource value: 0x7f0a01b1
+			public const int type = 2131362225;
 			
 			// aapt resource value: 0x7f0a0098
 			public const int umeng_common_icon_view = 2131361944;
@@ -2441,8 +2915,26 @@ namespace CapacityCloudPlatformApp {
 		/// </summary>
 		public class Layout {
 			
+			// aapt resource value: 0x7f03004b
+			public const int about_us = 2130903115;
+			
 			// aapt resource value: 0x7f030000
 			public const int AboutUs = 2130903040;
+			
+			// aapt resource value: 0x7f03004c
+			public const int Activity_CarrierbillDetail = 2130903116;
+			
+			// aapt resource value: 0x7f03004d
+			public const int Activity_MyCars = 2130903117;
+			
+			// aapt resource value: 0x7f03004e
+			public const int Activity_MyInfo = 2130903118;
+			
+			// aapt resource value: 0x7f03004f
+			public const int add_car = 2130903119;
+			
+			// aapt resource value: 0x7f030050
+			public const int add_carLine = 2130903120;
 			
 			// aapt resource value: 0x7f030001
 			public const int AddCar = 2130903041;
@@ -2456,8 +2948,17 @@ namespace CapacityCloudPlatformApp {
 			// aapt resource value: 0x7f030004
 			public const int Auth = 2130903044;
 			
+			// aapt resource value: 0x7f030051
+			public const int auth = 2130903121;
+			
 			// aapt resource value: 0x7f030005
 			public const int CarDetail = 2130903045;
+			
+			// aapt resource value: 0x7f030052
+			public const int CarH5 = 2130903122;
+			
+			// aapt resource value: 0x7f030053
+			public const int CarLayout = 2130903123;
 			
 			// aapt resource value: 0x7f030006
 			public const int CarlengthPopup = 2130903046;
@@ -2465,8 +2966,17 @@ namespace CapacityCloudPlatformApp {
 			// aapt resource value: 0x7f030007
 			public const int CarLineListItem = 2130903047;
 			
+			// aapt resource value: 0x7f030054
+			public const int Carrierbill_List = 2130903124;
+			
 			// aapt resource value: 0x7f030008
 			public const int CarrierbillItem = 2130903048;
+			
+			// aapt resource value: 0x7f030055
+			public const int CarrierbillListFragment = 2130903125;
+			
+			// aapt resource value: 0x7f030056
+			public const int CarrierbillListItem = 2130903126;
 			
 			// aapt resource value: 0x7f030009
 			public const int ChooseCityDialog = 2130903049;
@@ -2477,14 +2987,38 @@ namespace CapacityCloudPlatformApp {
 			// aapt resource value: 0x7f03000b
 			public const int FollowCarlines = 2130903051;
 			
+			// aapt resource value: 0x7f030057
+			public const int FollowCarlinesPage = 2130903127;
+			
+			// aapt resource value: 0x7f030058
+			public const int FootLayout = 2130903128;
+			
+			// aapt resource value: 0x7f030059
+			public const int fragment_mycarrierbitllcost = 2130903129;
+			
+			// aapt resource value: 0x7f03005a
+			public const int fragment_personal = 2130903130;
+			
+			// aapt resource value: 0x7f03005b
+			public const int FragmentCarrierbill = 2130903131;
+			
+			// aapt resource value: 0x7f03005c
+			public const int FragmentCarry = 2130903132;
+			
 			// aapt resource value: 0x7f03000c
 			public const int GradCarItem = 2130903052;
 			
 			// aapt resource value: 0x7f03000d
 			public const int GradCarrierbill = 2130903053;
 			
+			// aapt resource value: 0x7f03005d
+			public const int GradCarrierbillDetailsLayout = 2130903133;
+			
 			// aapt resource value: 0x7f03000e
 			public const int GradDetail = 2130903054;
+			
+			// aapt resource value: 0x7f03005e
+			public const int GradDetailLayout = 2130903134;
 			
 			// aapt resource value: 0x7f03000f
 			public const int Home = 2130903055;
@@ -2492,14 +3026,35 @@ namespace CapacityCloudPlatformApp {
 			// aapt resource value: 0x7f030010
 			public const int Immediate = 2130903056;
 			
+			// aapt resource value: 0x7f03005f
+			public const int Inflater_CarListItem = 2130903135;
+			
+			// aapt resource value: 0x7f030060
+			public const int ItemCarline = 2130903136;
+			
+			// aapt resource value: 0x7f030061
+			public const int List_Footer_View = 2130903137;
+			
+			// aapt resource value: 0x7f030062
+			public const int ListFooter = 2130903138;
+			
+			// aapt resource value: 0x7f030063
+			public const int listitem_cost = 2130903139;
+			
 			// aapt resource value: 0x7f030011
 			public const int ListViewLoadMoreFooter = 2130903057;
 			
 			// aapt resource value: 0x7f030012
 			public const int Login = 2130903058;
 			
+			// aapt resource value: 0x7f030064
+			public const int LoginLayout = 2130903140;
+			
 			// aapt resource value: 0x7f030013
 			public const int Main = 2130903059;
+			
+			// aapt resource value: 0x7f030065
+			public const int My_Carrierbill_Item = 2130903141;
 			
 			// aapt resource value: 0x7f030014
 			public const int MyCarrierbill = 2130903060;
@@ -2527,6 +3082,18 @@ namespace CapacityCloudPlatformApp {
 			
 			// aapt resource value: 0x7f03001c
 			public const int Personal = 2130903068;
+			
+			// aapt resource value: 0x7f030066
+			public const int PopupWindowEndAddress = 2130903142;
+			
+			// aapt resource value: 0x7f030067
+			public const int PopupWindowStartEndAddress = 2130903143;
+			
+			// aapt resource value: 0x7f030068
+			public const int PopupWindowState = 2130903144;
+			
+			// aapt resource value: 0x7f030069
+			public const int PopWindowCarlength = 2130903145;
 			
 			// aapt resource value: 0x7f03001d
 			public const int psts_tab = 2130903069;
@@ -2660,11 +3227,17 @@ namespace CapacityCloudPlatformApp {
 			// aapt resource value: 0x7f030048
 			public const int Wallet = 2130903112;
 			
+			// aapt resource value: 0x7f03006a
+			public const int WalletLayout = 2130903146;
+			
 			// aapt resource value: 0x7f030049
 			public const int WalletListItem = 2130903113;
 			
 			// aapt resource value: 0x7f03004a
 			public const int Welcome = 2130903114;
+			
+			// aapt resource value: 0x7f03006b
+			public const int WelcomeActivity = 2130903147;
 			
 			/// <summary>
 			/// Same startup hook as the outer class.

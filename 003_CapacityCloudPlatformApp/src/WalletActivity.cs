@@ -208,8 +208,8 @@ namespace CapacityCloudPlatformApp
                         vw.Tag = wallet;
                     }
 
-                    // Any type other than Deposit is shown as a debit.
-                    if (item.OperatorType == OperatorType.Deposit)
+                    // Any type other than In is shown as a debit.
+                    if (item.OperatorType == OperatorType.In)
                     {
                         wallet.TvOperator.Text = "入账";
                         wallet.TvCount.Text = string.Format("获得积分{0},{1}", item.Count, item.OutRemarks);

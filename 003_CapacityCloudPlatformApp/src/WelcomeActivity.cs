@@ -13,12 +13,8 @@ using Com.Umeng.Message;
 using VelleRio.Application;
 using VELLERIO.Core.Domain;
 using CYDEBEX.XInfrastructure.Configuration;
-using CYDEBEX.XInfrastructure.Services;
 using XamarinViewPager;
 using Android.Runtime;
-using CYDEBEX.DroidHelper.Extensions;
-using CYDEBEX.DroidHelper.AsyncTasks.OptionTasks;
-using CYDEBEX.DroidHelper.AsyncTasks;
 
 namespace CapacityCloudPlatformApp
 {

@@ -243,9 +243,9 @@ namespace CapacityCloudPlatformApp.Fragments
                     listItem.TvCarlength.Text = item.CarLength;
                     listItem.TvNumUnit.Text = item.GoodNumUnit;
 
-                    // Any type other than UnCarry is shown as already claimed, whatever its order
+                    // Any type other than All is shown as already claimed, whatever its order
                     // state.
-                    if (item.CarrierbillType != CarrierbillType.UnCarry)
+                    if (item.CarrierbillType != CarrierbillType.All)
                     {
                         listItem.BtnOrderState.Text = "已抢";
                         listItem.BtnOrderState.SetBackgroundDrawable(Resources.GetDrawable(Resource.Drawable.refresh_attentioned_grab_btn));

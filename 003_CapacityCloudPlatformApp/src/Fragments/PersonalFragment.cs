@@ -19,7 +19,6 @@ using Android.Locations;
 using Android.Telephony;
 using CYDEBEX.DroidHelper;
 using RestSharp;
-using CYDEBEX.XInfrastructure.API;
 using Android.Content;
 using Android.Net;
 
@@ -130,13 +129,13 @@ namespace CapacityCloudPlatformApp.Fragments
                 {
                     mTvCarrierName.Text = entity.CarrierName;
                 }
-                if (entity.ApproveState == ApproveState.Refuse)
+                if (entity.ApproveState == ApproveState.NotPass)
                 {
                     mTvCarrierType.Text = "未通过实名认证";
                     mIvCarrierType.SetImageResource(Resource.Drawable.icon_uncertified);
                 }
                 else
-                    if (entity.ApproveState == ApproveState.Request)
+                    if (entity.ApproveState == ApproveState.Wait)
                     {
 
                         mTvCarrierType.Text = "已提交实名认证";

@@ -201,35 +201,6 @@ namespace Com.Baidu.Navisdk.Comapi.Routeplan
 	}
 }
 
-namespace Com.Baidu.Navisdk.Comapi.Tts
-{
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.baidu.navisdk.comapi.tts']/interface[@name='IBNTTSPlayerListener']"
-	[global::Android.Runtime.Register ("com/baidu/navisdk/comapi/tts/IBNTTSPlayerListener", "", "Com.Baidu.Navisdk.Comapi.Tts.IBNTTSPlayerListenerInvoker")]
-	public interface IBNTTSPlayerListener : IJavaObject {
-		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.baidu.navisdk.comapi.tts']/interface[@name='IBNTTSPlayerListener']/method[@name='getTTSState' and count(parameter)=0]"
-		int TTSState {
-			// A Java getter becomes a C# property here, but the registration stays on the get
-			// accessor with the Java name getTTSState and descriptor ()I. Moving the attribute to
-			// the property itself, or changing the return type away from int, breaks the
-			// Java-to-managed call.
-			[global::Android.Runtime.Register ("getTTSState", "()I", "GetGetTTSStateHandler:Com.Baidu.Navisdk.Comapi.Tts.IBNTTSPlayerListenerInvoker, CaldeRix")] get;
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.baidu.navisdk.comapi.tts']/interface[@name='IBNTTSPlayerListener']/method[@name='phoneCalling' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("phoneCalling", "()V", "GetPhoneCallingHandler:Com.Baidu.Navisdk.Comapi.Tts.IBNTTSPlayerListenerInvoker, CaldeRix")]
-		void PhoneCalling ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.baidu.navisdk.comapi.tts']/interface[@name='IBNTTSPlayerListener']/method[@name='phoneHangUp' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("phoneHangUp", "()V", "GetPhoneHangUpHandler:Com.Baidu.Navisdk.Comapi.Tts.IBNTTSPlayerListenerInvoker, CaldeRix")]
-		void PhoneHangUp ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.baidu.navisdk.comapi.tts']/interface[@name='IBNTTSPlayerListener']/method[@name='playTTSText' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int']]"
-		[global::Android.Runtime.Register ("playTTSText", "(Ljava/lang/String;I)I", "GetPlayTTSText_Ljava_lang_String_IHandler:Com.Baidu.Navisdk.Comapi.Tts.IBNTTSPlayerListenerInvoker, CaldeRix")]
-		int PlayTTSText (string p0, int p1);
-	}
-}
-
 namespace Com.Baidu.Navisdk.UI.Routeguide
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.baidu.navisdk.ui.routeguide']/interface[@name='IBNavigatorListener']"

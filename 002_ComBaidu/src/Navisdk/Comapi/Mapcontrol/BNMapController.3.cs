@@ -6,6 +6,70 @@ namespace Com.Baidu.Navisdk.Comapi.Mapcontrol {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.baidu.navisdk.comapi.mapcontrol']/class[@name='BNMapController']"
 	public partial class BNMapController : global::Com.Baidu.Navisdk.Comapi.Base.BNLogicController {
 
+		// Method ID and handler caches for the methods of this file and BNMapController.4.cs.
+		static IntPtr id_getScreenPosByGeoPos_Lcom_baidu_nplatform_comapi_basestruct_GeoPoint_;
+		static IntPtr id_getScreenShot_IIILandroid_graphics_Bitmap_;
+		static Delegate cb_getScreenShot_IIILandroid_graphics_Bitmap_;
+		static IntPtr id_initMapStatus_Lcom_baidu_nplatform_comapi_basestruct_GeoPoint_;
+		static Delegate cb_initMapStatus_Lcom_baidu_nplatform_comapi_basestruct_GeoPoint_;
+		static IntPtr id_initMapView_Landroid_content_Context_Landroid_os_Bundle_;
+		static Delegate cb_initMapView_Landroid_content_Context_Landroid_os_Bundle_;
+		static IntPtr id_locate_II;
+		static Delegate cb_locate_II;
+		static IntPtr id_locateWithAnimation_II;
+		static Delegate cb_locateWithAnimation_II;
+		static IntPtr id_notifyMapObservers_IILjava_lang_Object_;
+		static Delegate cb_notifyMapObservers_IILjava_lang_Object_;
+		static IntPtr id_onPause;
+		static Delegate cb_onPause;
+		static IntPtr id_onResume;
+		static Delegate cb_onResume;
+		static IntPtr id_queryThumbImage_Ljava_lang_String_;
+		static Delegate cb_queryThumbImage_Ljava_lang_String_;
+		static IntPtr id_releaseSharedMapData;
+		static Delegate cb_releaseSharedMapData;
+		static IntPtr id_resetCompassPosition_III;
+		static Delegate cb_resetCompassPosition_III;
+		static IntPtr id_saveScreen_Ljava_lang_String_;
+		static Delegate cb_saveScreen_Ljava_lang_String_;
+		static IntPtr id_saveScreenToBuffer;
+		static Delegate cb_saveScreenToBuffer;
+		static IntPtr id_setCharsetEncodeType_Z;
+		static Delegate cb_setCharsetEncodeType_Z;
+		static IntPtr id_setDrawHouse_Z;
+		static Delegate cb_setDrawHouse_Z;
+		static IntPtr id_setDrawNaviLogo_Z;
+		static Delegate cb_setDrawNaviLogo_Z;
+		static IntPtr id_setLevel_F;
+		static Delegate cb_setLevel_F;
+		static IntPtr id_setOffset_II;
+		static Delegate cb_setOffset_II;
+		static IntPtr id_setStreetPOIUID_Ljava_lang_String_;
+		static Delegate cb_setStreetPOIUID_Ljava_lang_String_;
+		static IntPtr id_setStyleMode_I;
+		static Delegate cb_setStyleMode_I;
+		static IntPtr id_showLayer_IZ;
+		static Delegate cb_showLayer_IZ;
+		static IntPtr id_showTrafficMap_Z;
+		static Delegate cb_showTrafficMap_Z;
+		static IntPtr id_switchITSMode_Z;
+		static Delegate cb_switchITSMode_Z;
+		static IntPtr id_switchStreetScapeWithStreedId_Ljava_lang_String_;
+		static Delegate cb_switchStreetScapeWithStreedId_Ljava_lang_String_;
+		static IntPtr id_switchToStreetScapeWithUID_Ljava_lang_String_Ljava_lang_String_;
+		static Delegate cb_switchToStreetScapeWithUID_Ljava_lang_String_Ljava_lang_String_;
+		static IntPtr id_updateLayer_I;
+		static Delegate cb_updateLayer_I;
+		static IntPtr id_updateShareMapData;
+		static Delegate cb_updateShareMapData;
+		static IntPtr id_zoomIn;
+		static Delegate cb_zoomIn;
+		static IntPtr id_zoomOut;
+		static Delegate cb_zoomOut;
+		static IntPtr id_zoomToTrajectory;
+		static Delegate cb_zoomToTrajectory;
+		static IntPtr id_ctor_Lcom_baidu_navisdk_comapi_mapcontrol_BNMapController_;
+
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.baidu.navisdk.comapi.mapcontrol']/class[@name='BNMapController']/method[@name='getScreenPosByGeoPos' and count(parameter)=1 and parameter[1][@type='com.baidu.nplatform.comapi.basestruct.GeoPoint']]"
 		[Register ("getScreenPosByGeoPos", "(Lcom/baidu/nplatform/comapi/basestruct/GeoPoint;)Lcom/baidu/nplatform/comapi/basestruct/Point;", "GetGetScreenPosByGeoPos_Lcom_baidu_nplatform_comapi_basestruct_GeoPoint_Handler")]
 		public virtual unsafe global::Com.Baidu.Nplatform.Comapi.Basestruct.Point GetScreenPosByGeoPos (global::Com.Baidu.Nplatform.Comapi.Basestruct.GeoPoint p0)

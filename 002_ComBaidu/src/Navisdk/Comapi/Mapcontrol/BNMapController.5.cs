@@ -421,10 +421,149 @@ namespace Com.Baidu.Navisdk.Comapi.Mapcontrol
 			}
 #pragma warning restore 0169
 
-			/// <summary>
-			/// The handler and method-ID fields for the remaining callbacks are declared here with
-			/// no bound methods, so they stay zero or null and are never used below.
-			/// </summary>
+			[Register ("onClickedStreetPopup", "(Ljava/lang/String;)V", "GetOnClickedStreetPopup_Ljava_lang_String_Handler")]
+			public virtual unsafe void OnClickedStreetPopup (string p0)
+			{
+				if (id_onClickedStreetPopup_Ljava_lang_String_ == IntPtr.Zero)
+					id_onClickedStreetPopup_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onClickedStreetPopup", "(Ljava/lang/String;)V");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onClickedStreetPopup_Ljava_lang_String_, new JValue (native_p0));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onClickedStreetPopup", "(Ljava/lang/String;)V"), new JValue (native_p0));
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+
+#pragma warning disable 0169
+			static Delegate GetOnDoubleFingerRotateHandler ()
+			{
+				if (cb_onDoubleFingerRotate == null)
+					cb_onDoubleFingerRotate = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_OnDoubleFingerRotate);
+				return cb_onDoubleFingerRotate;
+			}
+
+			static void n_OnDoubleFingerRotate (IntPtr jnienv, IntPtr native__this)
+			{
+				global::Com.Baidu.Navisdk.Comapi.Mapcontrol.BNMapController.NavMapViewListener __this = global::Java.Lang.Object.GetObject<global::Com.Baidu.Navisdk.Comapi.Mapcontrol.BNMapController.NavMapViewListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				__this.OnDoubleFingerRotate ();
+			}
+#pragma warning restore 0169
+
+			[Register ("onDoubleFingerRotate", "()V", "GetOnDoubleFingerRotateHandler")]
+			public virtual unsafe void OnDoubleFingerRotate ()
+			{
+				if (id_onDoubleFingerRotate == IntPtr.Zero)
+					id_onDoubleFingerRotate = JNIEnv.GetMethodID (class_ref, "onDoubleFingerRotate", "()V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onDoubleFingerRotate);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onDoubleFingerRotate", "()V"));
+			}
+
+#pragma warning disable 0169
+			static Delegate GetOnDoubleFingerZoomHandler ()
+			{
+				if (cb_onDoubleFingerZoom == null)
+					cb_onDoubleFingerZoom = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_OnDoubleFingerZoom);
+				return cb_onDoubleFingerZoom;
+			}
+
+			static void n_OnDoubleFingerZoom (IntPtr jnienv, IntPtr native__this)
+			{
+				global::Com.Baidu.Navisdk.Comapi.Mapcontrol.BNMapController.NavMapViewListener __this = global::Java.Lang.Object.GetObject<global::Com.Baidu.Navisdk.Comapi.Mapcontrol.BNMapController.NavMapViewListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				__this.OnDoubleFingerZoom ();
+			}
+#pragma warning restore 0169
+
+			[Register ("onDoubleFingerZoom", "()V", "GetOnDoubleFingerZoomHandler")]
+			public virtual unsafe void OnDoubleFingerZoom ()
+			{
+				if (id_onDoubleFingerZoom == IntPtr.Zero)
+					id_onDoubleFingerZoom = JNIEnv.GetMethodID (class_ref, "onDoubleFingerZoom", "()V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onDoubleFingerZoom);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onDoubleFingerZoom", "()V"));
+			}
+
+#pragma warning disable 0169
+			static Delegate GetOnMapAnimationFinishHandler ()
+			{
+				if (cb_onMapAnimationFinish == null)
+					cb_onMapAnimationFinish = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_OnMapAnimationFinish);
+				return cb_onMapAnimationFinish;
+			}
+
+			static void n_OnMapAnimationFinish (IntPtr jnienv, IntPtr native__this)
+			{
+				global::Com.Baidu.Navisdk.Comapi.Mapcontrol.BNMapController.NavMapViewListener __this = global::Java.Lang.Object.GetObject<global::Com.Baidu.Navisdk.Comapi.Mapcontrol.BNMapController.NavMapViewListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				__this.OnMapAnimationFinish ();
+			}
+#pragma warning restore 0169
+
+			[Register ("onMapAnimationFinish", "()V", "GetOnMapAnimationFinishHandler")]
+			public virtual unsafe void OnMapAnimationFinish ()
+			{
+				if (id_onMapAnimationFinish == IntPtr.Zero)
+					id_onMapAnimationFinish = JNIEnv.GetMethodID (class_ref, "onMapAnimationFinish", "()V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onMapAnimationFinish);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onMapAnimationFinish", "()V"));
+			}
+
+#pragma warning disable 0169
+			static Delegate GetOnMapObviousMoveHandler ()
+			{
+				if (cb_onMapObviousMove == null)
+					cb_onMapObviousMove = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_OnMapObviousMove);
+				return cb_onMapObviousMove;
+			}
+
+			static void n_OnMapObviousMove (IntPtr jnienv, IntPtr native__this)
+			{
+				global::Com.Baidu.Navisdk.Comapi.Mapcontrol.BNMapController.NavMapViewListener __this = global::Java.Lang.Object.GetObject<global::Com.Baidu.Navisdk.Comapi.Mapcontrol.BNMapController.NavMapViewListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				__this.OnMapObviousMove ();
+			}
+#pragma warning restore 0169
+
+			[Register ("onMapObviousMove", "()V", "GetOnMapObviousMoveHandler")]
+			public virtual unsafe void OnMapObviousMove ()
+			{
+				if (id_onMapObviousMove == IntPtr.Zero)
+					id_onMapObviousMove = JNIEnv.GetMethodID (class_ref, "onMapObviousMove", "()V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onMapObviousMove);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onMapObviousMove", "()V"));
+			}
+
+#pragma warning disable 0169
+			static Delegate GetOnMapNetworkingChanged_ZHandler ()
+			{
+				if (cb_onMapNetworkingChanged_Z == null)
+					cb_onMapNetworkingChanged_Z = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, bool>) n_OnMapNetworkingChanged_Z);
+				return cb_onMapNetworkingChanged_Z;
+			}
+
+			static void n_OnMapNetworkingChanged_Z (IntPtr jnienv, IntPtr native__this, bool p0)
+			{
+				global::Com.Baidu.Navisdk.Comapi.Mapcontrol.BNMapController.NavMapViewListener __this = global::Java.Lang.Object.GetObject<global::Com.Baidu.Navisdk.Comapi.Mapcontrol.BNMapController.NavMapViewListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				__this.OnMapNetworkingChanged (p0);
+			}
+#pragma warning restore 0169
+
+			[Register ("onMapNetworkingChanged", "(Z)V", "GetOnMapNetworkingChanged_ZHandler")]
+			public virtual unsafe void OnMapNetworkingChanged (bool p0)
+			{
+				if (id_onMapNetworkingChanged_Z == IntPtr.Zero)
+					id_onMapNetworkingChanged_Z = JNIEnv.GetMethodID (class_ref, "onMapNetworkingChanged", "(Z)V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onMapNetworkingChanged_Z, new JValue (p0));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onMapNetworkingChanged", "(Z)V"), new JValue (p0));
+			}
+
 			static IntPtr id_onClickedStreetPopup_Ljava_lang_String_;
 			static Delegate cb_onDoubleFingerRotate;
 			static IntPtr id_onDoubleFingerRotate;

@@ -65,7 +65,7 @@ namespace Com.Baidu.Nplatform.Comapi.Map {
 		}
 		
 		public EventHandler<ClickedBasePOILayerEventArgs> OnClickedBasePOILayerHandler;
-		public void OnClickedBasePOILayer (global::Com.Baidu.Nplatform.Comapi.Map.MapItem p0)
+		public void OnClickedBasePOILayer (global::Com.Baidu.Nplatform.Comapi.MapItem p0)
 		{
 			var __h = OnClickedBasePOILayerHandler;
 			if (__h != null)
@@ -81,7 +81,7 @@ namespace Com.Baidu.Nplatform.Comapi.Map {
 		}
 		
 		public EventHandler<ClickedFavPoiLayerEventArgs> OnClickedFavPoiLayerHandler;
-		public void OnClickedFavPoiLayer (global::Com.Baidu.Nplatform.Comapi.Map.MapItem p0)
+		public void OnClickedFavPoiLayer (global::Com.Baidu.Nplatform.Comapi.MapItem p0)
 		{
 			var __h = OnClickedFavPoiLayerHandler;
 			if (__h != null)
@@ -89,7 +89,7 @@ namespace Com.Baidu.Nplatform.Comapi.Map {
 		}
 		
 		public EventHandler<ClickedPOIBkgLayerEventArgs> OnClickedPOIBkgLayerHandler;
-		public void OnClickedPOIBkgLayer (global::Com.Baidu.Nplatform.Comapi.Map.MapItem p0)
+		public void OnClickedPOIBkgLayer (global::Com.Baidu.Nplatform.Comapi.MapItem p0)
 		{
 			var __h = OnClickedPOIBkgLayerHandler;
 			if (__h != null)
@@ -97,7 +97,7 @@ namespace Com.Baidu.Nplatform.Comapi.Map {
 		}
 		
 		public EventHandler<ClickedPOILayerEventArgs> OnClickedPOILayerHandler;
-		public void OnClickedPOILayer (global::Com.Baidu.Nplatform.Comapi.Map.MapItem p0)
+		public void OnClickedPOILayer (global::Com.Baidu.Nplatform.Comapi.MapItem p0)
 		{
 			var __h = OnClickedPOILayerHandler;
 			if (__h != null)

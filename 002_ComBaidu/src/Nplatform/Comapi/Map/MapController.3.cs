@@ -3,14 +3,7 @@ using System;
 
 namespace Com.Baidu.Nplatform.Comapi.Map
 {
-	[global::Android.Runtime.Register("com/baidu/nplatform/comapi/map/MapController", DoNotGenerateAcw=true)]
 	public partial class MapController : global::Java.Lang.Object, global::Android.Views.View.IOnKeyListener {
-		/// <summary>
-		/// Internal, unlike the other ID caches, so code elsewhere in the assembly can read or
-		/// reuse the cached handleDoubleTouch ID.
-		/// </summary>
-		internal static IntPtr id_handleDoubleTouch_Landroid_view_MotionEvent_;
-		static Delegate cb_handleDoubleTouch_Landroid_view_MotionEvent_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Connector used only through the name given in the Register attribute. Warning 0169 is
@@ -66,8 +59,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "handleDoubleTouch", "(Landroid/view/MotionEvent;)V"), new JValue (p0));
 		}
 
-		static IntPtr id_handleTouchEvent_Landroid_view_MotionEvent_;
-		static Delegate cb_handleTouchEvent_Landroid_view_MotionEvent_;
 #pragma warning disable 0169
 		static Delegate GetHandleTouchEvent_Landroid_view_MotionEvent_Handler ()
 		{
@@ -102,8 +93,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
 			return __ret;
 		}
 
-		static IntPtr id_handleTouchMove_Landroid_view_MotionEvent_;
-		static Delegate cb_handleTouchMove_Landroid_view_MotionEvent_;
 #pragma warning disable 0169
 		static Delegate GetHandleTouchMove_Landroid_view_MotionEvent_Handler ()
 		{
@@ -138,7 +127,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
 		/// Handler cache for handleTouchSingleClick. Its method ID field is declared at the end of
 		/// the class and follows the same lazy lookup.
 		/// </summary>
-		static Delegate cb_handleTouchSingleClick_Landroid_view_MotionEvent_;
 #pragma warning disable 0169
 		static Delegate GetHandleTouchSingleClick_Landroid_view_MotionEvent_Handler ()
 		{
@@ -171,8 +159,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
 			return __ret;
 		}
 
-		static IntPtr id_handleTouchUp_Landroid_view_MotionEvent_;
-		static Delegate cb_handleTouchUp_Landroid_view_MotionEvent_;
 #pragma warning disable 0169
 		static Delegate GetHandleTouchUp_Landroid_view_MotionEvent_Handler ()
 		{
@@ -203,8 +189,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
 			return __ret;
 		}
 
-		static IntPtr id_initBaseMap_Landroid_os_Bundle_;
-		static Delegate cb_initBaseMap_Landroid_os_Bundle_;
 #pragma warning disable 0169
 		static Delegate GetInitBaseMap_Landroid_os_Bundle_Handler ()
 		{
@@ -238,8 +222,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "initBaseMap", "(Landroid/os/Bundle;)V"), new JValue (p0));
 		}
 
-		static IntPtr id_handleFling_Landroid_view_MotionEvent_Landroid_view_MotionEvent_FF;
-		static Delegate cb_handleFling_Landroid_view_MotionEvent_Landroid_view_MotionEvent_FF;
 #pragma warning disable 0169
 		static Delegate GetHandleFling_Landroid_view_MotionEvent_Landroid_view_MotionEvent_FFHandler ()
 		{
@@ -275,8 +257,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
 			return __ret;
 		}
 
-		static IntPtr id_handleLongClick_Landroid_view_MotionEvent_;
-		static Delegate cb_handleLongClick_Landroid_view_MotionEvent_;
 #pragma warning disable 0169
 		static Delegate GetHandleLongClick_Landroid_view_MotionEvent_Handler ()
 		{
@@ -311,8 +291,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "handleLongClick", "(Landroid/view/MotionEvent;)V"), new JValue (p0));
 		}
 
-		static IntPtr id_handlePopupClick_II;
-		static Delegate cb_handlePopupClick_II;
 #pragma warning disable 0169
 		static Delegate GetHandlePopupClick_IIHandler ()
 		{
@@ -343,8 +321,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
 				return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "handlePopupClick", "(II)Z"), new JValue (p0), new JValue (p1));
 		}
 
-		static IntPtr id_handleRightClick;
-		static Delegate cb_handleRightClick;
 #pragma warning disable 0169
 		static Delegate GetHandleRightClickHandler ()
 		{
@@ -376,8 +352,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "handleRightClick", "()V"));
 		}
 
-		static IntPtr id_locate_II;
-		static Delegate cb_locate_II;
 #pragma warning disable 0169
 		static Delegate GetLocate_IIHandler ()
 		{
@@ -411,8 +385,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
 		/// This cache follows the same lazy zero-check pattern as the others. The static field is
 		/// shared by all instances, which is valid because a method ID stays valid for the class.
 		/// </summary>
-		static IntPtr id_move_IIII;
-		static Delegate cb_move_IIII;
 #pragma warning disable 0169
 		static Delegate GetMove_IIIIHandler ()
 		{
@@ -443,8 +415,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
 				return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "move", "(IIII)Z"), new JValue (p0), new JValue (p1), new JValue (p2), new JValue (p3));
 		}
 
-		static IntPtr id_onPause;
-		static Delegate cb_onPause;
 #pragma warning disable 0169
 		static Delegate GetOnPauseHandler ()
 		{
@@ -476,8 +446,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPause", "()V"));
 		}
 
-		static IntPtr id_onResume;
-		static Delegate cb_onResume;
 #pragma warning disable 0169
 		static Delegate GetOnResumeHandler ()
 		{
@@ -505,8 +473,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onResume", "()V"));
 		}
 
-		static IntPtr id_onKey_Landroid_view_View_ILandroid_view_KeyEvent_;
-		static Delegate cb_onKey_Landroid_view_View_ILandroid_view_KeyEvent_;
 #pragma warning disable 0169
 		static Delegate GetOnKey_Landroid_view_View_ILandroid_view_KeyEvent_Handler ()
 		{
@@ -549,6 +515,5 @@ namespace Com.Baidu.Nplatform.Comapi.Map
 		/// Cached method ID for handleTouchSingleClick. It stays zero until HandleTouchSingleClick
 		/// first runs.
 		/// </summary>
-		static IntPtr id_handleTouchSingleClick_Landroid_view_MotionEvent_;
 	}
 }

@@ -29,7 +29,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
 		/// reused. The static field also keeps it reachable so the garbage collector cannot free it
 		/// while native code still holds it.
 		/// </summary>
-		static Delegate cb_queryThumbImage_Ljava_lang_String_;
 		static Delegate GetQueryThumbImage_Ljava_lang_String_Handler ()
 		{
 			// Lazy initialisation without a lock: if two threads race, each may build a delegate,
@@ -82,7 +81,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
 			return __ret;
 		}
 
-		static Delegate cb_releaseSharedMapData;
 		static Delegate GetReleaseSharedMapDataHandler ()
 		{
 			if (cb_releaseSharedMapData == null)
@@ -111,7 +109,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
 				return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "releaseSharedMapData", "()Z"));
 		}
 
-		static Delegate cb_resetCompassPosition_III;
 		static Delegate GetResetCompassPosition_IIIHandler ()
 		{
 			if (cb_resetCompassPosition_III == null)
@@ -136,7 +133,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "resetCompassPosition", "(III)V"), new JValue (p0), new JValue (p1), new JValue (p2));
 		}
 
-		static Delegate cb_resetImageRes;
 		static Delegate GetResetImageResHandler ()
 		{
 			if (cb_resetImageRes == null)
@@ -161,7 +157,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "resetImageRes", "()V"));
 		}
 
-		static Delegate cb_saveScreen_Ljava_lang_String_;
 		static Delegate GetSaveScreen_Ljava_lang_String_Handler ()
 		{
 			if (cb_saveScreen_Ljava_lang_String_ == null)
@@ -194,7 +189,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
 			return __ret;
 		}
 
-		static Delegate cb_saveScreenToBuffer;
 		static Delegate GetSaveScreenToBufferHandler ()
 		{
 			if (cb_saveScreenToBuffer == null)
@@ -219,7 +213,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
 				return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "saveScreenToBuffer", "()Z"));
 		}
 
-		static Delegate cb_selectItem_III;
 		static Delegate GetSelectItem_IIIHandler ()
 		{
 			if (cb_selectItem_III == null)
@@ -249,7 +242,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
 				return global::Java.Lang.Object.GetObject<global::Com.Baidu.Nplatform.Comapi.MapItem> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "selectItem", "(III)Lcom/baidu/nplatform/comapi/MapItem;"), new JValue (p0), new JValue (p1), new JValue (p2)), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_set3DGestureEnable_Z;
 		static Delegate GetSet3DGestureEnable_ZHandler ()
 		{
 			if (cb_set3DGestureEnable_Z == null)
@@ -274,7 +266,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "set3DGestureEnable", "(Z)V"), new JValue (p0));
 		}
 
-		static Delegate cb_setCharsetEncodeType_Z;
 		static Delegate GetSetCharsetEncodeType_ZHandler ()
 		{
 			if (cb_setCharsetEncodeType_Z == null)
@@ -299,7 +290,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
 				return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCharsetEncodeType", "(Z)Z"), new JValue (p0));
 		}
 
-		static Delegate cb_setContextView_Lcom_baidu_nplatform_comapi_map_MapGLSurfaceView_;
 		static Delegate GetSetContextView_Lcom_baidu_nplatform_comapi_map_MapGLSurfaceView_Handler ()
 		{
 			if (cb_setContextView_Lcom_baidu_nplatform_comapi_map_MapGLSurfaceView_ == null)
@@ -326,7 +316,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setContextView", "(Lcom/baidu/nplatform/comapi/map/MapGLSurfaceView;)V"), new JValue (p0));
 		}
 
-		static Delegate cb_setDoubleClickZoom_Z;
 		static Delegate GetSetDoubleClickZoom_ZHandler ()
 		{
 			if (cb_setDoubleClickZoom_Z == null)
@@ -351,7 +340,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDoubleClickZoom", "(Z)V"), new JValue (p0));
 		}
 
-		static Delegate cb_setDrawHouse_Z;
 		static Delegate GetSetDrawHouse_ZHandler ()
 		{
 			if (cb_setDrawHouse_Z == null)
@@ -376,7 +364,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
 				return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDrawHouse", "(Z)Z"), new JValue (p0));
 		}
 
-		static Delegate cb_setDrawNaviLogo_Z;
 		static Delegate GetSetDrawNaviLogo_ZHandler ()
 		{
 			if (cb_setDrawNaviLogo_Z == null)
@@ -401,7 +388,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDrawNaviLogo", "(Z)V"), new JValue (p0));
 		}
 
-		static Delegate cb_setLevel_I;
 		static Delegate GetSetLevel_IHandler ()
 		{
 			if (cb_setLevel_I == null)
@@ -426,7 +412,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
 				return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLevel", "(I)Z"), new JValue (p0));
 		}
 
-		static Delegate cb_setMapControlMode_Lcom_baidu_nplatform_comapi_map_MapController_MapControlMode_;
 		static Delegate GetSetMapControlMode_Lcom_baidu_nplatform_comapi_map_MapController_MapControlMode_Handler ()
 		{
 			if (cb_setMapControlMode_Lcom_baidu_nplatform_comapi_map_MapController_MapControlMode_ == null)
@@ -454,7 +439,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMapControlMode", "(Lcom/baidu/nplatform/comapi/map/MapController$MapControlMode;)V"), new JValue (p0));
 		}
 
-		static Delegate cb_setMapStatusWithAnimation_Lcom_baidu_nplatform_comapi_basestruct_MapStatus_I;
 		static Delegate GetSetMapStatusWithAnimation_Lcom_baidu_nplatform_comapi_basestruct_MapStatus_IHandler ()
 		{
 			if (cb_setMapStatusWithAnimation_Lcom_baidu_nplatform_comapi_basestruct_MapStatus_I == null)
@@ -482,7 +466,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMapStatusWithAnimation", "(Lcom/baidu/nplatform/comapi/basestruct/MapStatus;I)V"), new JValue (p0), new JValue (p1));
 		}
 
-		static Delegate cb_setOverlook_I;
 		static Delegate GetSetOverlook_IHandler ()
 		{
 			if (cb_setOverlook_I == null)

@@ -6,7 +6,6 @@ using Android.Runtime;
 namespace Com.Baidu.Nplatform.Comapi.Map
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.baidu.nplatform.comapi.map']/class[@name='MapController']"
-    [global::Android.Runtime.Register("com/baidu/nplatform/comapi/map/MapController", DoNotGenerateAcw=true)]
     public partial class MapController : global::Java.Lang.Object, global::Android.Views.View.IOnKeyListener
     {
 
@@ -35,7 +34,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
         /// native side keeps a pointer to it once the method is registered, so it must stay
         /// reachable.
         /// </summary>
-        static Delegate cb_setRotation_I;
 #pragma warning disable 0169
         static Delegate GetSetRotation_IHandler ()
         {
@@ -57,7 +55,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
         }
 #pragma warning restore 0169
 
-        IntPtr id_setRotation_I;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.baidu.nplatform.comapi.map']/class[@name='MapController']/method[@name='setRotation' and count(parameter)=1 and parameter[1][@type='int']]"
         [Register("setRotation", "(I)V", "GetSetRotation_IHandler")]
         public virtual unsafe void SetRotation (int p0)
@@ -73,7 +70,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
                 JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRotation", "(I)V"), new JValue (p0));
         }
 
-        static Delegate cb_setStreetPOIUID_Ljava_lang_String_;
 #pragma warning disable 0169
         static Delegate GetSetStreetPOIUID_Ljava_lang_String_Handler ()
         {
@@ -94,7 +90,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
         }
 #pragma warning restore 0169
 
-        IntPtr id_setStreetPOIUID_Ljava_lang_String_;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.baidu.nplatform.comapi.map']/class[@name='MapController']/method[@name='setStreetPOIUID' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
         [Register("setStreetPOIUID", "(Ljava/lang/String;)Z", "GetSetStreetPOIUID_Ljava_lang_String_Handler")]
         public virtual unsafe bool SetStreetPOIUID (string p0)
@@ -118,7 +113,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
             return __ret;
         }
 
-        static Delegate cb_setStyleMode_I;
 #pragma warning disable 0169
         static Delegate GetSetStyleMode_IHandler ()
         {
@@ -136,7 +130,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
         }
 #pragma warning restore 0169
 
-        IntPtr id_setStyleMode_I;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.baidu.nplatform.comapi.map']/class[@name='MapController']/method[@name='setStyleMode' and count(parameter)=1 and parameter[1][@type='int']]"
         [Register("setStyleMode", "(I)Z", "GetSetStyleMode_IHandler")]
         public virtual unsafe bool SetStyleMode (int p0)
@@ -151,7 +144,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
                 return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setStyleMode", "(I)Z"), new JValue (p0));
         }
 
-        static Delegate cb_showLayer_IZ;
 #pragma warning disable 0169
         static Delegate GetShowLayer_IZHandler ()
         {
@@ -169,7 +161,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
         }
 #pragma warning restore 0169
 
-        IntPtr id_showLayer_IZ;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.baidu.nplatform.comapi.map']/class[@name='MapController']/method[@name='showLayer' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='boolean']]"
         [Register("showLayer", "(IZ)Z", "GetShowLayer_IZHandler")]
         public virtual unsafe bool ShowLayer (int p0, bool p1)
@@ -184,7 +175,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
                 return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "showLayer", "(IZ)Z"), new JValue (p0), new JValue (p1));
         }
 
-        static Delegate cb_showLayerByID_IZ;
 #pragma warning disable 0169
         static Delegate GetShowLayerByID_IZHandler ()
         {
@@ -200,7 +190,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
         }
 #pragma warning restore 0169
 
-        IntPtr id_showLayerByID_IZ;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.baidu.nplatform.comapi.map']/class[@name='MapController']/method[@name='showLayerByID' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='boolean']]"
         [Register("showLayerByID", "(IZ)Z", "GetShowLayerByID_IZHandler")]
         public virtual unsafe bool ShowLayerByID (int p0, bool p1)
@@ -215,7 +204,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
                 return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "showLayerByID", "(IZ)Z"), new JValue (p0), new JValue (p1));
         }
 
-        static Delegate cb_showNaviRouteLayer;
 #pragma warning disable 0169
         static Delegate GetShowNaviRouteLayerHandler ()
         {
@@ -231,7 +219,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
         }
 #pragma warning restore 0169
 
-        IntPtr id_showNaviRouteLayer;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.baidu.nplatform.comapi.map']/class[@name='MapController']/method[@name='showNaviRouteLayer' and count(parameter)=0]"
         [Register("showNaviRouteLayer", "()V", "GetShowNaviRouteLayerHandler")]
         public virtual unsafe void ShowNaviRouteLayer ()
@@ -246,7 +233,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
                 JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "showNaviRouteLayer", "()V"));
         }
 
-        static Delegate cb_showNaviSpecRouteLayer;
 #pragma warning disable 0169
         static Delegate GetShowNaviSpecRouteLayerHandler ()
         {
@@ -262,7 +248,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
         }
 #pragma warning restore 0169
 
-        IntPtr id_showNaviSpecRouteLayer;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.baidu.nplatform.comapi.map']/class[@name='MapController']/method[@name='showNaviSpecRouteLayer' and count(parameter)=0]"
         [Register("showNaviSpecRouteLayer", "()V", "GetShowNaviSpecRouteLayerHandler")]
         public virtual unsafe void ShowNaviSpecRouteLayer ()
@@ -276,7 +261,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
                 JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "showNaviSpecRouteLayer", "()V"));
         }
 
-        static Delegate cb_showTrafficMap_Z;
 #pragma warning disable 0169
         static Delegate GetShowTrafficMap_ZHandler ()
         {
@@ -292,7 +276,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
         }
 #pragma warning restore 0169
 
-        IntPtr id_showTrafficMap_Z;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.baidu.nplatform.comapi.map']/class[@name='MapController']/method[@name='showTrafficMap' and count(parameter)=1 and parameter[1][@type='boolean']]"
         [Register("showTrafficMap", "(Z)V", "GetShowTrafficMap_ZHandler")]
         public virtual unsafe void ShowTrafficMap (bool p0)
@@ -307,7 +290,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
                 JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "showTrafficMap", "(Z)V"), new JValue (p0));
         }
 
-        static Delegate cb_switchITSMode_Z;
 #pragma warning disable 0169
         static Delegate GetSwitchITSMode_ZHandler ()
         {
@@ -323,7 +305,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
         }
 #pragma warning restore 0169
 
-        IntPtr id_switchITSMode_Z;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.baidu.nplatform.comapi.map']/class[@name='MapController']/method[@name='switchITSMode' and count(parameter)=1 and parameter[1][@type='boolean']]"
         [Register("switchITSMode", "(Z)V", "GetSwitchITSMode_ZHandler")]
         public virtual unsafe void SwitchITSMode (bool p0)
@@ -337,7 +318,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
                 JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "switchITSMode", "(Z)V"), new JValue (p0));
         }
 
-        static Delegate cb_switchStreetScapeWithStreedId_Ljava_lang_String_;
 #pragma warning disable 0169
         static Delegate GetSwitchStreetScapeWithStreedId_Ljava_lang_String_Handler ()
         {
@@ -357,7 +337,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
         }
 #pragma warning restore 0169
 
-        IntPtr id_switchStreetScapeWithStreedId_Ljava_lang_String_;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.baidu.nplatform.comapi.map']/class[@name='MapController']/method[@name='switchStreetScapeWithStreedId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
         [Register("switchStreetScapeWithStreedId", "(Ljava/lang/String;)Z", "GetSwitchStreetScapeWithStreedId_Ljava_lang_String_Handler")]
         public virtual unsafe bool SwitchStreetScapeWithStreedId (string p0)
@@ -376,7 +355,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
             return __ret;
         }
 
-        static Delegate cb_switchToStreetScapeWithUID_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
         static Delegate GetSwitchToStreetScapeWithUID_Ljava_lang_String_Ljava_lang_String_Handler ()
         {
@@ -397,7 +375,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
         }
 #pragma warning restore 0169
 
-        IntPtr id_switchToStreetScapeWithUID_Ljava_lang_String_Ljava_lang_String_;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.baidu.nplatform.comapi.map']/class[@name='MapController']/method[@name='switchToStreetScapeWithUID' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
         [Register("switchToStreetScapeWithUID", "(Ljava/lang/String;Ljava/lang/String;)Z", "GetSwitchToStreetScapeWithUID_Ljava_lang_String_Ljava_lang_String_Handler")]
         public virtual unsafe bool SwitchToStreetScapeWithUID (string p0, string p1)
@@ -421,7 +398,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
             return __ret;
         }
 
-        static Delegate cb_unInit;
 #pragma warning disable 0169
         static Delegate GetUnInitHandler ()
         {
@@ -439,7 +415,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
         }
 #pragma warning restore 0169
 
-        IntPtr id_unInit;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.baidu.nplatform.comapi.map']/class[@name='MapController']/method[@name='unInit' and count(parameter)=0]"
         [Register("unInit", "()V", "GetUnInitHandler")]
         public virtual unsafe void UnInit ()
@@ -454,7 +429,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
                 JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "unInit", "()V"));
         }
 
-        static Delegate cb_updateLayer_I;
 #pragma warning disable 0169
         static Delegate GetUpdateLayer_IHandler ()
         {
@@ -471,7 +445,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
         }
 #pragma warning restore 0169
 
-        IntPtr id_updateLayer_I;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.baidu.nplatform.comapi.map']/class[@name='MapController']/method[@name='updateLayer' and count(parameter)=1 and parameter[1][@type='int']]"
         [Register("updateLayer", "(I)Z", "GetUpdateLayer_IHandler")]
         public virtual unsafe bool UpdateLayer (int p0)
@@ -486,7 +459,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
                 return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "updateLayer", "(I)Z"), new JValue (p0));
         }
 
-        static Delegate cb_updateShareMapData;
 #pragma warning disable 0169
         static Delegate GetUpdateShareMapDataHandler ()
         {
@@ -503,7 +475,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
         }
 #pragma warning restore 0169
 
-        IntPtr id_updateShareMapData;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.baidu.nplatform.comapi.map']/class[@name='MapController']/method[@name='updateShareMapData' and count(parameter)=0]"
         [Register("updateShareMapData", "()Z", "GetUpdateShareMapDataHandler")]
         public virtual unsafe bool UpdateShareMapData ()
@@ -517,7 +488,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
                 return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "updateShareMapData", "()Z"));
         }
 
-        static Delegate cb_zoomIn;
 #pragma warning disable 0169
         static Delegate GetZoomInHandler ()
         {
@@ -534,7 +504,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
         }
 #pragma warning restore 0169
 
-        IntPtr id_zoomIn;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.baidu.nplatform.comapi.map']/class[@name='MapController']/method[@name='zoomIn' and count(parameter)=0]"
         [Register("zoomIn", "()Z", "GetZoomInHandler")]
         public virtual unsafe bool ZoomIn ()
@@ -549,7 +518,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
                 return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "zoomIn", "()Z"));
         }
 
-        static Delegate cb_zoomOut;
 #pragma warning disable 0169
         static Delegate GetZoomOutHandler ()
         {
@@ -566,7 +534,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
         }
 #pragma warning restore 0169
 
-        IntPtr id_zoomOut;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.baidu.nplatform.comapi.map']/class[@name='MapController']/method[@name='zoomOut' and count(parameter)=0]"
         [Register("zoomOut", "()Z", "GetZoomOutHandler")]
         public virtual unsafe bool ZoomOut ()
@@ -580,7 +547,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
                 return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "zoomOut", "()Z"));
         }
 
-        static Delegate cb_zoomToBound_Landroid_os_Bundle_;
 #pragma warning disable 0169
         static Delegate GetZoomToBound_Landroid_os_Bundle_Handler ()
         {
@@ -601,7 +567,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
         }
 #pragma warning restore 0169
 
-        IntPtr id_zoomToBound_Landroid_os_Bundle_;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.baidu.nplatform.comapi.map']/class[@name='MapController']/method[@name='zoomToBound' and count(parameter)=1 and parameter[1][@type='android.os.Bundle']]"
         [Register("zoomToBound", "(Landroid/os/Bundle;)Z", "GetZoomToBound_Landroid_os_Bundle_Handler")]
         public virtual unsafe bool ZoomToBound (global::Android.OS.Bundle p0)
@@ -619,7 +584,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
             return __ret;
         }
 
-        static Delegate cb_zoomToTrajectory;
 #pragma warning disable 0169
         static Delegate GetZoomToTrajectoryHandler ()
         {
@@ -636,7 +600,6 @@ namespace Com.Baidu.Nplatform.Comapi.Map
         }
 #pragma warning restore 0169
 
-        IntPtr id_zoomToTrajectory;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.baidu.nplatform.comapi.map']/class[@name='MapController']/method[@name='zoomToTrajectory' and count(parameter)=0]"
         [Register("zoomToTrajectory", "()Z", "GetZoomToTrajectoryHandler")]
         public virtual unsafe bool ZoomToTrajectory ()

@@ -1,0 +1,69 @@
+// Stand-in for Android.OS: Bundle, CountDownTimer and Environment (external storage lives in the
+// device's data folder). Handler, Looper, Message, Parcel and the binder types are in Bindings.cs.
+using System;
+using System.Collections.Generic;
+using Android.Device;
+using Android.Runtime;
+
+namespace Android.OS
+{
+    [Register("android/os/Bundle", DoNotGenerateAcw = true)]
+    public sealed class Bundle : Java.Lang.Object
+    {
+        readonly Dictionary<string, object> map = new Dictionary<string, object>();
+        public Bundle() { }
+        public Bundle(IntPtr h, JniHandleOwnership t) : base(h, t) { }
+
+        internal int Count => map.Count;
+        internal void Put(string key, object value) => map[key] = value;
+        T Get<T>(string key, T def) => map.TryGetValue(key, out var v) && v is T t ? t : def;
+
+        public bool ContainsKey(string key) => map.ContainsKey(key);
+        public bool IsEmpty => map.Count == 0;
+        public int Size() => map.Count;
+        public ICollection<string> KeySet() => map.Keys;
+        public void Remove(string key) => map.Remove(key);
+        public void PutAll(Bundle bundle) { foreach (var kv in bundle.map) map[kv.Key] = kv.Value; }
+        public void PutString(string key, string value) => map[key] = value;
+        public string GetString(string key) => Get<string>(key, null);
+        public string GetString(string key, string defaultValue) => Get(key, defaultValue);
+        public void PutInt(string key, int value) => map[key] = value;
+        public int GetInt(string key) => Get(key, 0);
+        public int GetInt(string key, int defaultValue) => Get(key, defaultValue);
+        public void PutLong(string key, long value) => map[key] = value;
+        public long GetLong(string key) => Get(key, 0L);
+        public void PutBoolean(string key, bool value) => map[key] = value;
+        public bool GetBoolean(string key) => Get(key, false);
+        public bool GetBoolean(string key, bool defaultValue) => Get(key, defaultValue);
+        public void PutParcelable(string key, IParcelable value) => map[key] = value;
+        public Java.Lang.Object GetParcelable(string key) => Get<Java.Lang.Object>(key, null);
+    }
+
+    /// <summary>The device's clock only moves when asked, so a started timer ticks once, at once
+    /// (with the full time left), and never finishes on its own.</summary>
+    [Register("android/os/CountDownTimer", DoNotGenerateAcw = true)]
+    public abstract class CountDownTimer : Java.Lang.Object
+    {
+        readonly long millisInFuture;
+        bool cancelled;
+        protected CountDownTimer(long millisInFuture, long countDownInterval) { this.millisInFuture = millisInFuture; }
+        protected CountDownTimer(IntPtr h, JniHandleOwnership t) : base(h, t) { }
+        public abstract void OnTick(long millisUntilFinished);
+        public abstract void OnFinish();
+        public CountDownTimer Start()
+        {
+            cancelled = false;
+            DeviceHost.Current.Post(() => { if (!cancelled) OnTick(millisInFuture); });
+            return this;
+        }
+        public void Cancel() { cancelled = true; }
+    }
+
+    public static class Environment
+    {
+        public const string MediaMounted = "mounted";
+        public static string ExternalStorageState => MediaMounted;
+        public static Java.IO.File ExternalStorageDirectory => DeviceHost.Current.Dir("sdcard");
+        public static Java.IO.File DataDirectory => DeviceHost.Current.Dir("data");
+    }
+}

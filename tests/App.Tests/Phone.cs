@@ -1,0 +1,71 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using Android.Device;
+using Microsoft.AspNetCore.Builder;
+using Xunit;
+
+// The app and its device keep static state (the UI thread's device, GlobalInfo, DependFactory).
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace App.Tests
+{
+    /// <summary>
+    /// A fresh stand-in server (sample seed, its console kept for SMS codes) and a fresh device data
+    /// folder per test; the app is pointed at the server through CYDEVEX_URL, as the launcher does.
+    /// </summary>
+    public sealed class Phone : IDisposable
+    {
+        readonly StringWriter mConsole = new StringWriter();
+        readonly WebApplication mServer;
+        readonly string mData = Path.Combine(Path.GetTempPath(), "carrierapp-device-" + Guid.NewGuid().ToString("N"));
+        Device mDevice;
+
+        public Phone()
+        {
+            Console.SetOut(mConsole);
+            mServer = CarrierApp.Server.Program.Build(new[] { "--urls", "http://127.0.0.1:0", "--files", Path.Combine(mData, "server") });
+            mServer.StartAsync().Wait();
+            Environment.SetEnvironmentVariable("CYDEVEX_URL", mServer.Urls.First() + "/CYDEVEX");
+        }
+
+        /// <summary>Starts the app; with a phone, as a later run after that carrier logged in (auto-login).</summary>
+        public string Boot(string loggedInPhone = null)
+        {
+            if (loggedInPhone != null)
+            {
+                Directory.CreateDirectory(Path.Combine(mData, "shared_prefs"));
+                File.WriteAllText(Path.Combine(mData, "shared_prefs", "Global.xml"),
+                    "<map><boolean name=\"IsFirst\" value=\"true\" /><string name=\"UName\">" + loggedInPhone + "</string></map>");
+            }
+            mDevice = new Device(typeof(CapacityCloudPlatformApp.MainApplication).Assembly, mData);
+            return mDevice.Start();
+        }
+
+        /// <summary>Runs the commands; the screen after the last one.</summary>
+        public string Do(params string[] commands)
+        {
+            string screen = null;
+            foreach (var c in commands) screen = mDevice.Send(c);
+            return screen;
+        }
+
+        public string LastCode(string phone) => Regex.Matches(mConsole.ToString(), "SMS " + phone + @" (\d{6})").Last().Groups[1].Value;
+
+        /// <summary>A 64x48 picture file to pick.</summary>
+        public string Picture()
+        {
+            var path = Path.Combine(mData, "picked.png");
+            var bmp = Android.Graphics.Bitmap.CreateBitmap(64, 48, Android.Graphics.Bitmap.Config.Argb8888);
+            using (var f = File.Create(path)) bmp.Compress(Android.Graphics.Bitmap.CompressFormat.Png, 100, f);
+            return path;
+        }
+
+        public void Dispose()
+        {
+            mServer.StopAsync().Wait();
+            try { Directory.Delete(mData, true); } catch (IOException) { }
+        }
+    }
+}
