@@ -17,6 +17,8 @@ namespace Baidu
         // Each LocationClient's registered BDLocationListeners.
         static readonly Dictionary<IntPtr, List<IntPtr>> listeners = new Dictionary<IntPtr, List<IntPtr>>();
 
+        // Registered when the assembly loads, as the real SDK's classes are there once its jar is.
+        [System.Runtime.CompilerServices.ModuleInitializer]
         public static void Register()
         {
             // The navigation key check stands for Baidu's licence server, which always refuses the key.

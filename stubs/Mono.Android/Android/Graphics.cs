@@ -3,26 +3,11 @@
 // are blank placeholders that only carry their name.
 using System;
 using System.IO;
-using System.Runtime.InteropServices;
 using Android.Runtime;
 using SkiaSharp;
 
 namespace Android.Graphics
 {
-    // SkiaSharp.NativeAssets.Linux 3.119's linux-arm64 libSkiaSharp.so uses libuuid and libfreetype
-    // without naming them as dependencies (mono/SkiaSharp#3272); loading them globally first lets
-    // it resolve them (the NoDependencies native assets need neither).
-    static class Skia
-    {
-        [DllImport("libdl.so.2")] static extern IntPtr dlopen(string file, int mode);
-        static Skia()
-        {
-            if (OperatingSystem.IsLinux() && RuntimeInformation.ProcessArchitecture == Architecture.Arm64)
-                try { dlopen("libuuid.so.1", 0x102); dlopen("libfreetype.so.6", 0x102); } catch (Exception) { }
-        }
-        internal static void Load() { }
-    }
-
     public struct Color
     {
         public byte A, R, G, B;
@@ -69,7 +54,6 @@ namespace Android.Graphics
     public sealed class Bitmap : Java.Lang.Object
     {
         SKBitmap bitmap;
-        static Bitmap() => Skia.Load();
         internal Bitmap(SKBitmap bitmap) { this.bitmap = bitmap; }
         public Bitmap(IntPtr h, JniHandleOwnership t) : base(h, t) { }
 
@@ -123,7 +107,6 @@ namespace Android.Graphics
 
     public static class BitmapFactory
     {
-        static BitmapFactory() => Skia.Load();
         public class Options : Java.Lang.Object
         {
             public bool InJustDecodeBounds { get; set; }

@@ -209,10 +209,13 @@ namespace Android.Device
 
         // ---- commands ----
 
-        /// <summary>Boots the app: Resource ids, the [Application], then the MainLauncher activity.</summary>
+        /// <summary>Boots the app: its libraries, Resource ids, the [Application], then the MainLauncher activity.</summary>
         public string Start() => OnUiThread(() =>
         {
-            foreach (var name in app.GetReferencedAssemblies()) { try { Assembly.Load(name); } catch (IOException) { } }
+            // Loads the app's libraries and runs their module initializers (where stand-in SDKs register
+            // their Java behaviours with the VM).
+            foreach (var name in app.GetReferencedAssemblies())
+                try { System.Runtime.CompilerServices.RuntimeHelpers.RunModuleConstructor(Assembly.Load(name).ManifestModule.ModuleHandle); } catch (IOException) { }
             Runtime.ResourceIdManager.UpdateIdValues();
             Table = new ResourceTable(app, Path.Combine(Path.GetDirectoryName(app.Location), "Resources"));
             Resources = new Content.Res.Resources(Table);
