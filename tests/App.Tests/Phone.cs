@@ -17,6 +17,13 @@ namespace App.Tests
     /// </summary>
     public sealed class Phone : IDisposable
     {
+        /// <summary>Seed carriers: C001 (approved, 2 cars, 2 routes, wallet 3500 points) and C002 (not approved, no routes).</summary>
+        public const string Approved = "13800000001", Unapproved = "13800000002";
+
+        /// <summary>How many rows the list view shows.</summary>
+        public static int Rows(string screen, string list) =>
+            int.Parse(screen.Split('\n').First(l => l.Contains("ListView " + list + " (")).Split('(')[1].Split(' ')[0]);
+
         readonly StringWriter mConsole = new StringWriter();
         readonly WebApplication mServer;
         readonly string mData = Path.Combine(Path.GetTempPath(), "carrierapp-device-" + Guid.NewGuid().ToString("N"));
