@@ -1,5 +1,11 @@
 using System;
 using System.Linq;
+using System.Net.Http;
+using System.Threading.Tasks;
+using Android.Content;
+using Android.Device;
+using Android.OS;
+using CapacityCloudPlatformApp;
 using Xunit;
 using static App.Tests.Phone;
 
@@ -24,18 +30,27 @@ namespace App.Tests
             var more = mPhone.Do("more carrierbill_all_listview");
             Assert.Equal(14, Rows(more, "carrierbill_all_listview"));
             Assert.Contains("(footer) 加载完毕", more);
+            var pulled = mPhone.Do("pull carrierbill_all_listview");
+            Assert.Equal(10, Rows(pulled, "carrierbill_all_listview"));
+            Assert.Contains("[10] (footer) 正在加载", pulled);
+            // The menu shows the mode in effect: 关注 lists the orders on C001's two routes.
+            var followed = mPhone.Do("menu 全部");
+            Assert.Equal(4, Rows(followed, "carrierbill_all_listview"));
+            Assert.Contains("Menu: 关注", followed);
+            Assert.Equal(10, Rows(mPhone.Do("menu 关注"), "carrierbill_all_listview"));
 
+            // Each filter narrows what the server sends: 13米 (4), then 已取消 (B05), which can't be opened.
+            Assert.Equal(4, Rows(mPhone.Do("tap carrierbillfindlist_btn_carlength", "tap 13米"), "carrierbill_all_listview"));
+            Assert.Contains("Toast \"该抢单已过期\"", mPhone.Do("tap carrierbillfindlist_btn_state", "tap 已取消", "item carrierbill_all_listview 0"));
+            Assert.Equal(2, Rows(mPhone.Do("tap carrierbillfindlist_btn_state", "tap 派车中"), "carrierbill_all_listview"));
+            // The end area by a province then a city: of those two, B08 goes to 武汉.
+            var wuhan = mPhone.Do("tap carrierbillfindlist_btn_end", "tap 湖北", "tap 武汉", "tap 确定");
+            Assert.Contains("Button carrierbillfindlist_btn_end \"武汉\"", wuhan);
+            Assert.Equal(1, Rows(wuhan, "carrierbill_all_listview"));
+            Assert.Contains("| 北京北京 | 湖北武汉 |", wuhan);
             var guangdong = mPhone.Do("tap carrierbillfindlist_btn_start", "tap 广东", "tap 确定");
             Assert.Contains("Button carrierbillfindlist_btn_start \"广东\"", guangdong);
-            Assert.Equal(5, Rows(guangdong, "carrierbill_all_listview"));
-            Assert.Equal(2, Rows(mPhone.Do("tap carrierbillfindlist_btn_carlength", "tap 9.6米"), "carrierbill_all_listview"));
-
-            // An order that is no longer open can't be opened.
-            Assert.Contains("Toast \"该抢单已过期\"", mPhone.Do("tap carrierbillfindlist_btn_carlength", "tap 13米",
-                "tap carrierbillfindlist_btn_state", "tap 已取消", "item carrierbill_all_listview 0"));
-
-            var followed = mPhone.Do("tap carrierbillfindlist_btn_state", "tap 未处理", "menu 全部");
-            Assert.Contains("Menu: 关注", followed);
+            Assert.Equal(0, Rows(guangdong, "carrierbill_all_listview"));
         }
 
         [Fact]
@@ -62,7 +77,9 @@ namespace App.Tests
             var done = mPhone.Do("type et_price 1200", "select sp_car 1", "select sp_dw 1", "type et_remarks 尽快", "tap btn_price");
             Assert.Contains("Toast \"报价成功\"", done);
             Assert.Contains("TextView tv_grad_price \"1200元/吨\"", done);
+            Assert.Contains("TextView tv_grad_remarks \"尽快\"", done);
             Assert.DoesNotContain("btn_account_login_btn", done);
+            Assert.Contains("[0] 2025-07-01 | 广东广州 | 上海上海 | 电子产品 | 20 | 吨 | 9.6米 | 已抢", mPhone.Do("up"));
         }
 
         [Fact]
@@ -85,13 +102,45 @@ namespace App.Tests
             var all = mPhone.Do("menu 在运");
             Assert.Equal(3, Rows(all, "lVCarriers"));
             Assert.Contains("| 已收货", all);
+            // The next page starts at the 3 rows shown: nothing more, nothing repeated.
+            Assert.Equal(3, Rows(mPhone.Do("more lVCarriers"), "lVCarriers"));
 
             var detail = mPhone.Do("item lVCarriers 0");
             Assert.Contains("TextView carrierbill_textview_gradprice \"4500元\"", detail);
+            // The order's own remarks, and the bid's beside them.
+            Assert.Contains("TextView carrierbill_textview_remarks \"轻拿轻放\"", detail);
+            Assert.Contains("TextView carrierbill_textview_gradremarks \"可当天装车\"", detail);
             Assert.Contains("Intent android.intent.action.CALL tel:13800000001", mPhone.Do("tap carrierbill_imageview_calldriver"));
+            Assert.Contains("Intent android.intent.action.CALL tel:13600000011", mPhone.Do("tap carrierbill_imageview_callsender"));
             Assert.Contains("[1] 装卸费 | 已结算 | 300", mPhone.Do("page pager 1"));
             // The navigation key is refused by the licence check, so the engine never starts.
             Assert.Contains("Toast \"导航初始化失败\"", mPhone.Do("menu 导航"));
+        }
+
+        [Fact]
+        public void NavigatorScreenStartsAndBackLeavesIt()
+        {
+            mPhone.Boot(Approved);
+            mPhone.Do("check rBtnSecond", "tap carry_button_publish", "item lVCarriers 0");
+            // The key check refuses, so the order detail never reaches LaunchNavigator; the navigator
+            // screen is started as LaunchNavigator's callback starts it, with the SDK's bundle as extras.
+            var bundle = new Bundle();
+            bundle.PutString("routeplan", "B15");
+            var nav = DeviceHost.Current.StartActivity(new Intent(null, typeof(BNavigatorActivity)).PutExtras(bundle));
+            Assert.StartsWith("== 导航 ==", nav);
+            Assert.DoesNotContain("FATAL", nav);
+            Assert.StartsWith("== 承运单详细 ==", mPhone.Do("back"));
+        }
+
+        [Fact]
+        public async Task ALocationFixIsKeptAndSavedForTheCarrier()
+        {
+            mPhone.Boot(Approved);
+            mPhone.Do("gps 23.125 113.28 广州市天河区");
+            Assert.Equal((23.125, 113.28), (GlobalLocation.Latitude, GlobalLocation.Longitude));
+            var carrier = await new HttpClient().GetStringAsync(System.Environment.GetEnvironmentVariable("CYDEVEX_URL") + "/Api/Carrier?id=C001");
+            foreach (var field in new[] { "\"Latitude\":\"23.125\"", "\"Longitude\":\"113.28\"", "\"AddrStr\":\"广州市天河区\"" })
+                Assert.Contains(field, carrier);
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using VELLERIO.Core.Domain;
@@ -9,7 +10,8 @@ namespace Business.Tests
 {
     /// <summary>
     /// The business rules the app's jobs rest on, through the Application classes against the
-    /// stand-in server and its sample seed (C001 = 13800000001, approved; C002 = 13800000002).
+    /// stand-in server and its sample seed (C001 = 13800000001, approved; C002 = 13800000002, not yet asked;
+    /// C003 = 13800000003, refused).
     /// </summary>
     [Collection("server")]
     public class BusinessTests
@@ -108,9 +110,29 @@ namespace Business.Tests
             var before = await wallet.GetCarrier("C001");
             Assert.Equal("可用积分不够", await Refused(() => wallet.WithdrawDeposit(before.IntegralID, (int)before.CurrentRMB + 1)));
 
-            await wallet.WithdrawDeposit(before.IntegralID, 100);
-            Assert.Equal(before.Current - 1000, (await wallet.GetCarrier("C001")).Current);
+            // The whole balance may be taken.
+            await wallet.WithdrawDeposit(before.IntegralID, (int)before.CurrentRMB);
+            Assert.Equal(0, (await wallet.GetCarrier("C001")).Current);
             Assert.Equal(OperatorType.Out, (await wallet.GetWalletList(before.IntegralID, 0, 10))[0].OperatorType);
+        }
+
+        [Fact]
+        public async Task ApprovalIsAskedOnceUntilDecided()
+        {
+            var carriers = new CarrierApplication();
+            var picture = Path.GetTempFileName();
+            File.WriteAllBytes(picture, new byte[] { 1, 2, 3 });
+            await carriers.ApproveAsync("C002", picture, picture); // not yet asked: the pictures upload
+            File.Delete(picture);
+            var waiting = await carriers.GetAsync("C002");
+            Assert.Equal(ApproveState.Wait, waiting.ApproveState);
+            Assert.StartsWith("/Upload/", waiting.PhotosUrl);
+            Assert.StartsWith("/Upload/", waiting.CardUrl);
+            await carriers.ApproveAsync("C003", null, null); // refused: asked again with its stored pictures
+            Assert.Equal(ApproveState.Wait, (await carriers.GetAsync("C003")).ApproveState);
+
+            Assert.Equal("正在认证中，请勿重复提交", await Refused(() => carriers.ApproveAsync("C002", null, null)));
+            Assert.Equal("认证通过，请勿重复提交", await Refused(() => carriers.ApproveAsync("C001", null, null)));
         }
 
         [Theory]

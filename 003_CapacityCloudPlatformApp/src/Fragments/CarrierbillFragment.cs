@@ -130,7 +130,7 @@ namespace CapacityCloudPlatformApp.Fragments
 				this.mTvCarLength.Text = carrierbill.CarLength;
 				this.mTvGoodType.Text = carrierbill.GoodName;
 				this.mTvGoodNum.Text = carrierbill.GoodNum;
-				this.mTvRemarks.Text = carrierbill.GradRemarks;
+				this.mTvRemarks.Text = carrierbill.Remarks;
 				this.mTvContacts.Text = carrierbill.DispOfficer;
 				this.mTvPhone.Text = carrierbill.DispPhone;
 				// The unit falls back to 元 only when GradUnit is null. For example, a price of

@@ -228,6 +228,10 @@ namespace Android.Device
             StartActivity(Application, new Intent(Application, launcher), -1, null);
         });
 
+        /// <summary>Starts an activity from an intent as another caller would (e.g. an SDK handing over its
+        /// bundle), then runs until idle and returns the screen.</summary>
+        public string StartActivity(Intent intent) => OnUiThread(() => StartActivity(Top ?? (Context)Application, intent, -1, null));
+
         /// <summary>Runs one command, then runs until idle and returns the screen.</summary>
         public string Send(string command) => OnUiThread(() =>
         {
