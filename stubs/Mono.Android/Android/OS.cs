@@ -39,24 +39,28 @@ namespace Android.OS
         public Java.Lang.Object GetParcelable(string key) => Get<Java.Lang.Object>(key, null);
     }
 
-    /// <summary>The device's clock only moves when asked, so a started timer ticks once, at once
-    /// (with the full time left), and never finishes on its own.</summary>
+    /// <summary>Counts down by the wall clock: the device ticks it (or finishes it) when the next
+    /// command comes, as the screen would have been updated meanwhile.</summary>
     [Register("android/os/CountDownTimer", DoNotGenerateAcw = true)]
     public abstract class CountDownTimer : Java.Lang.Object
     {
         readonly long millisInFuture;
-        bool cancelled;
+        DateTime started;
         protected CountDownTimer(long millisInFuture, long countDownInterval) { this.millisInFuture = millisInFuture; }
         protected CountDownTimer(IntPtr h, JniHandleOwnership t) : base(h, t) { }
         public abstract void OnTick(long millisUntilFinished);
         public abstract void OnFinish();
+        /// <summary>Ticks at once; later ticks and the finish follow the device's clock (Device.RunTimers).</summary>
         public CountDownTimer Start()
         {
-            cancelled = false;
-            DeviceHost.Current.Post(() => { if (!cancelled) OnTick(millisInFuture); });
+            started = DateTime.UtcNow;
+            var timers = DeviceHost.Current.Timers;
+            if (!timers.Contains(this)) timers.Add(this);
+            DeviceHost.Current.Post(() => { if (timers.Contains(this)) OnTick(millisInFuture); });
             return this;
         }
-        public void Cancel() { cancelled = true; }
+        public void Cancel() { DeviceHost.Current.Timers.Remove(this); }
+        internal long Left => millisInFuture - (long)(DateTime.UtcNow - started).TotalMilliseconds;
     }
 
     public static class Environment

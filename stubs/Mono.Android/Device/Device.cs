@@ -85,6 +85,7 @@ namespace Android.Device
         }
 
         internal void Post(Action action) => ui.Post(_ => action(), null);
+        internal readonly List<Android.OS.CountDownTimer> Timers = new List<Android.OS.CountDownTimer>();
         internal void RunOnUiThread(Action action) { if (Thread.CurrentThread == uiThread) action(); else Post(action); }
         internal void Toast(string text) { lock (toasts) toasts.Add("Toast \"" + text + "\""); }
         internal void Message(string line) { lock (messages) messages.Add(line); }
@@ -169,6 +170,7 @@ namespace Android.Device
             DeviceHost.Current = this;
             try
             {
+                Execute(RunTimers);
                 Execute(work);
                 RunUntilIdle();
                 Execute(() => { Layout(); if (Top != null) MenuOf(Top); });
@@ -185,6 +187,17 @@ namespace Android.Device
                 if (e is TargetInvocationException t && t.InnerException != null) e = t.InnerException;
                 if (e is DeviceException) Message("! " + e.Message);
                 else Message("! FATAL EXCEPTION " + e.GetType().Name + ": " + e.Message + " " + e.StackTrace?.Split('\n').FirstOrDefault()?.Trim());
+            }
+        }
+
+        /// <summary>Started count-down timers tick (or finish) by the clock when the next command comes.</summary>
+        void RunTimers()
+        {
+            foreach (var timer in Timers.ToList())
+            {
+                var left = timer.Left;
+                if (left > 0) timer.OnTick(left);
+                else { Timers.Remove(timer); timer.OnFinish(); }
             }
         }
 
