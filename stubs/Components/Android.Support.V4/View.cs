@@ -11,8 +11,6 @@ namespace Android.Support.V4.View
 
     public abstract class PagerAdapter : Java.Lang.Object
     {
-        internal Action DataSetChanged;
-
         public abstract int Count { get; }
 
         public abstract bool IsViewFromObject(View view, Java.Lang.Object @object);
@@ -22,21 +20,16 @@ namespace Android.Support.V4.View
         public virtual void DestroyItem(ViewGroup container, int position, Java.Lang.Object @object) => throw new NotSupportedException("Required method DestroyItem was not overridden");
 
         public virtual Java.Lang.ICharSequence GetPageTitleFormatted(int position) => null;
-
-        public void NotifyDataSetChanged() => DataSetChanged?.Invoke();
     }
 
     public class ViewPager : ViewGroup, Android.Device.IDevicePager
     {
         public const int ScrollStateIdle = 0;
         public const int ScrollStateDragging = 1;
-        public const int ScrollStateSettling = 2;
 
         readonly Dictionary<int, Java.Lang.Object> pages = new Dictionary<int, Java.Lang.Object>();
         PagerAdapter adapter;
         int currentItem;
-
-        public ViewPager(Context context) : base(context) { }
 
         public ViewPager(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
@@ -51,7 +44,6 @@ namespace Android.Support.V4.View
             {
                 adapter = value;
                 currentItem = 0;
-                adapter.DataSetChanged = Populate;
                 Populate();
             }
         }

@@ -7,8 +7,6 @@ namespace CircleImageView
 {
     public class CircleImageView : ImageView
     {
-        public CircleImageView(Context context) : base(context) { }
-
         public CircleImageView(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 }

@@ -10,8 +10,6 @@ namespace com.refractored
 {
     public class PagerSlidingTabStrip : ViewGroup
     {
-        public PagerSlidingTabStrip(Context context) : base(context) { }
-
         public PagerSlidingTabStrip(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
         public void SetViewPager(ViewPager pager)

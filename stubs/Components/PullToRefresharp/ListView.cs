@@ -13,8 +13,6 @@ namespace PullToRefresharp.Android.Widget
         IOnMenuItemClickListener menuItemClickListener;
         bool refreshing;
 
-        public ListView(Context context) : base(context) { }
-
         public ListView(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
         public event EventHandler RefreshActivated;

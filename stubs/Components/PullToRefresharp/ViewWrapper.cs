@@ -7,8 +7,6 @@ namespace PullToRefresharp.Android.Views
 {
     public class ViewWrapper : global::Android.Views.ViewGroup
     {
-        public ViewWrapper(Context context) : base(context) { }
-
         public ViewWrapper(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 }

@@ -16,8 +16,6 @@ namespace XamarinViewPager
     {
         readonly Dictionary<int, Java.Lang.Object> objects = new Dictionary<int, Java.Lang.Object>();
 
-        public XamarinViewPager(Context context) : base(context) { }
-
         public XamarinViewPager(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
         public TransitionEffect TransitionEffect { get; set; }

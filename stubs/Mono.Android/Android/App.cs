@@ -14,8 +14,8 @@ using Android.Views;
 
 namespace Android.App
 {
-    public enum Result { Canceled = 0, Ok = -1, FirstUser = 1 }
-    public enum ProgressDialogStyle { Spinner = 0, Horizontal = 1 }
+    public enum Result { Canceled = 0, Ok = -1 }
+    public enum ProgressDialogStyle { Spinner = 0 }
 
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class ActivityAttribute : Attribute
@@ -24,25 +24,16 @@ namespace Android.App
         public bool MainLauncher { get; set; }
         public string Icon { get; set; }
         public string Theme { get; set; }
-        public string Name { get; set; }
         public ScreenOrientation ScreenOrientation { get; set; }
         public LaunchMode LaunchMode { get; set; }
         public bool ClearTaskOnLaunch { get; set; }
-        public bool NoHistory { get; set; }
         public bool Exported { get; set; }
         public SoftInput WindowSoftInputMode { get; set; }
-        public ConfigChanges ConfigurationChanges { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class ApplicationAttribute : Attribute
     {
-        public string Label { get; set; }
-        public string Icon { get; set; }
-        public string Theme { get; set; }
-        public string Name { get; set; }
-        public bool AllowBackup { get; set; }
-        public bool Debuggable { get; set; }
     }
 
     [Register("android/app/Application", DoNotGenerateAcw = true)]
@@ -51,7 +42,6 @@ namespace Android.App
         public Application() { }
         protected Application(IntPtr h, JniHandleOwnership t) : base(h, t) { }
         public virtual void OnCreate() { }
-        public virtual void OnTerminate() { }
     }
 
     [Register("android/app/ActionBar", DoNotGenerateAcw = true)]
@@ -59,15 +49,9 @@ namespace Android.App
     {
         internal ActionBar() { }
         public string Title { get; set; }
-        public string Subtitle { get; set; }
-        public bool IsShowing { get; private set; } = true;
         internal bool HomeAsUp { get; private set; }
         public void SetDisplayShowHomeEnabled(bool showHome) { }
         public void SetDisplayHomeAsUpEnabled(bool showHomeAsUp) { HomeAsUp = showHomeAsUp; }
-        public void SetDisplayShowTitleEnabled(bool showTitle) { }
-        public void SetHomeButtonEnabled(bool enabled) { }
-        public void Hide() { IsShowing = false; }
-        public void Show() { IsShowing = true; }
     }
 
     [Register("android/app/Activity", DoNotGenerateAcw = true)]
@@ -157,7 +141,6 @@ namespace Android.App
         public bool IsVisible => IsAdded && !IsHidden;
         public bool HasOptionsMenu { get; private set; }
         public string Tag { get; internal set; }
-        public Bundle Arguments { get; set; }
         public Content.Res.Resources Resources => Activity?.Resources ?? DeviceHost.Current.Resources;
 
         public virtual void OnCreate(Bundle savedInstanceState) { }
@@ -177,7 +160,6 @@ namespace Android.App
         }
         public void StartActivity(Intent intent) => Activity.StartActivity(intent);
         public void StartActivityForResult(Intent intent, int requestCode) => DeviceHost.Current.StartActivity(Activity, intent, requestCode, this);
-        public string GetString(int resId) => Resources.GetString(resId);
     }
 
     /// <summary>Committed transactions run on the UI thread after the current work (as on Android);
@@ -192,8 +174,6 @@ namespace Android.App
         internal FragmentManager(Activity activity) { this.activity = activity; }
 
         public FragmentTransaction BeginTransaction() => new FragmentTransaction(this);
-        public Fragment FindFragmentByTag(string tag) => Added.FirstOrDefault(f => f.Tag == tag);
-        public Fragment FindFragmentById(int id) => Added.LastOrDefault(f => f.View?.Parent is View p && p.Id == id);
 
         internal void Enqueue(List<Action> ops)
         {
@@ -240,17 +220,6 @@ namespace Android.App
             MenuChanged(f);
         }
 
-        internal void DoRemove(Fragment f)
-        {
-            if (!f.IsAdded) return;
-            if (activity.Resumed) f.OnPause();
-            (f.View?.Parent as ViewGroup)?.RemoveView(f.View);
-            f.OnDestroy();
-            Added.Remove(f);
-            f.IsAdded = false;
-            MenuChanged(f);
-        }
-
         void MenuChanged(Fragment f) { if (f.HasOptionsMenu) activity.InvalidateOptionsMenu(); }
     }
 
@@ -262,19 +231,10 @@ namespace Android.App
         internal FragmentTransaction(FragmentManager manager) { this.manager = manager; }
 
         public FragmentTransaction Add(int containerViewId, Fragment fragment) => Add(containerViewId, fragment, null);
-        public FragmentTransaction Add(Fragment fragment, string tag) => Add(0, fragment, tag);
         public FragmentTransaction Add(int containerViewId, Fragment fragment, string tag) { ops.Add(() => manager.DoAdd(containerViewId, fragment, tag)); return this; }
         public FragmentTransaction Hide(Fragment fragment) { ops.Add(() => manager.DoHide(fragment, true)); return this; }
         public FragmentTransaction Show(Fragment fragment) { ops.Add(() => manager.DoHide(fragment, false)); return this; }
-        public FragmentTransaction Remove(Fragment fragment) { ops.Add(() => manager.DoRemove(fragment)); return this; }
-        public FragmentTransaction Replace(int containerViewId, Fragment fragment)
-        {
-            ops.Add(() => manager.Added.Where(f => f.View?.Parent is View p && p.Id == containerViewId).ToList().ForEach(manager.DoRemove));
-            return Add(containerViewId, fragment);
-        }
-        public FragmentTransaction AddToBackStack(string name) => this;
         public int Commit() { manager.Enqueue(ops); return 0; }
-        public int CommitAllowingStateLoss() => Commit();
     }
 
     /// <summary>Shown by the device as an overlay while showing; `back` cancels a cancelable one.</summary>
@@ -313,9 +273,6 @@ namespace Android.App
 
         protected AlertDialog(Context context) : base(context) { }
 
-        public void SetMessage(string message) { Message = message; }
-        public void SetView(View view) { View = view; }
-
         /// <summary>Taps the list item or the button with this text: its handler runs, then the dialog closes.</summary>
         internal bool Click(string text)
         {
@@ -339,33 +296,21 @@ namespace Android.App
             public Builder SetTitle(string title) { dialog.SetTitle(title); return this; }
             public Builder SetMessage(string message) { dialog.Message = message; return this; }
             public Builder SetView(View view) { dialog.View = view; return this; }
-            public Builder SetCancelable(bool cancelable) { dialog.SetCancelable(cancelable); return this; }
             public Builder SetItems(string[] items, EventHandler<DialogClickEventArgs> handler) { dialog.Items = items; dialog.ItemsHandler = handler; return this; }
             public Builder SetPositiveButton(string text, EventHandler<DialogClickEventArgs> handler) => Button((int)DialogButtonType.Positive, text, handler);
-            public Builder SetPositiveButton(string text, IDialogInterfaceOnClickListener listener) => Button((int)DialogButtonType.Positive, text, Of(listener));
             public Builder SetNegativeButton(string text, EventHandler<DialogClickEventArgs> handler) => Button((int)DialogButtonType.Negative, text, handler);
             public Builder SetNegativeButton(string text, IDialogInterfaceOnClickListener listener) => Button((int)DialogButtonType.Negative, text, Of(listener));
-            public Builder SetNeutralButton(string text, EventHandler<DialogClickEventArgs> handler) => Button((int)DialogButtonType.Neutral, text, handler);
             public AlertDialog Create() => dialog;
             public AlertDialog Show() { dialog.Show(); return dialog; }
         }
     }
 
-    public enum DialogButtonType { Positive = -1, Negative = -2, Neutral = -3 }
+    public enum DialogButtonType { Positive = -1, Negative = -2 }
 
     [Register("android/app/ProgressDialog", DoNotGenerateAcw = true)]
     public class ProgressDialog : AlertDialog
     {
         public ProgressDialog(Context context) : base(context) { }
-        public bool Indeterminate { get; set; }
         public void SetProgressStyle(ProgressDialogStyle style) { }
-        public static ProgressDialog Show(Context context, string title, string message)
-        {
-            var d = new ProgressDialog(context);
-            d.SetTitle(title);
-            d.SetMessage(message);
-            d.Show();
-            return d;
-        }
     }
 }

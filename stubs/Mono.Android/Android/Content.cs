@@ -13,10 +13,10 @@ using Android.Runtime;
 
 namespace Android.Content
 {
-    public enum FileCreationMode { Private = 0, WorldReadable = 1, WorldWriteable = 2, Append = 32768 }
+    public enum FileCreationMode { Private = 0 }
 
     [Flags]
-    public enum ActivityFlags { NoHistory = 0x40000000, SingleTop = 0x20000000, NewTask = 0x10000000, ClearTop = 0x04000000, ClearTask = 0x00008000 }
+    public enum ActivityFlags { NewTask = 0x10000000 }
 
     [Register("android/content/Context", DoNotGenerateAcw = true)]
     public abstract class Context : Java.Lang.Object
@@ -115,11 +115,8 @@ namespace Android.Content
     [Register("android/content/SharedPreferences", "", "Android.Content.ISharedPreferencesInvoker")]
     public interface ISharedPreferences : IJavaObject
     {
-        bool Contains(string key);
         string GetString(string key, string defValue);
         bool GetBoolean(string key, bool defValue);
-        int GetInt(string key, int defValue);
-        long GetLong(string key, long defValue);
         ISharedPreferencesEditor Edit();
     }
 
@@ -128,12 +125,7 @@ namespace Android.Content
     {
         ISharedPreferencesEditor PutString(string key, string value);
         ISharedPreferencesEditor PutBoolean(string key, bool value);
-        ISharedPreferencesEditor PutInt(string key, int value);
-        ISharedPreferencesEditor PutLong(string key, long value);
-        ISharedPreferencesEditor Remove(string key);
-        ISharedPreferencesEditor Clear();
         bool Commit();
-        void Apply();
     }
 
     /// <summary>Shared preferences kept as one XML file per name (shared_prefs/NAME.xml) in the
@@ -155,11 +147,8 @@ namespace Android.Content
         }
 
         T Get<T>(string key, T def) { lock (map) return map.TryGetValue(key, out var v) && v is T t ? t : def; }
-        public bool Contains(string key) { lock (map) return map.ContainsKey(key); }
         public string GetString(string key, string defValue) => Get(key, defValue);
         public bool GetBoolean(string key, bool defValue) => Get(key, defValue);
-        public int GetInt(string key, int defValue) => Get(key, defValue);
-        public long GetLong(string key, long defValue) => Get(key, defValue);
         public ISharedPreferencesEditor Edit() => new Editor(this);
 
         sealed class Editor : Java.Lang.Object, ISharedPreferencesEditor
@@ -170,11 +159,7 @@ namespace Android.Content
             ISharedPreferencesEditor Put(string key, object value) { edits.Add(m => m[key] = value); return this; }
             public ISharedPreferencesEditor PutString(string key, string value) => value == null ? Remove(key) : Put(key, value);
             public ISharedPreferencesEditor PutBoolean(string key, bool value) => Put(key, value);
-            public ISharedPreferencesEditor PutInt(string key, int value) => Put(key, value);
-            public ISharedPreferencesEditor PutLong(string key, long value) => Put(key, value);
             public ISharedPreferencesEditor Remove(string key) { edits.Add(m => m.Remove(key)); return this; }
-            public ISharedPreferencesEditor Clear() { edits.Insert(0, m => m.Clear()); return this; }
-            public void Apply() => Commit();
             public bool Commit()
             {
                 lock (prefs.map)
@@ -225,10 +210,8 @@ namespace Android.Content
 
 namespace Android.Content.PM
 {
-    public enum ScreenOrientation { Unspecified = -1, Landscape = 0, Portrait = 1, User = 2, Behind = 3, Sensor = 4, Nosensor = 5 }
-    public enum LaunchMode { Multiple = 0, SingleTop = 1, SingleTask = 2, SingleInstance = 3 }
-    [Flags]
-    public enum ConfigChanges { Orientation = 0x80, KeyboardHidden = 0x20, ScreenSize = 0x400 }
+    public enum ScreenOrientation { Portrait = 1 }
+    public enum LaunchMode { SingleTask = 2 }
 }
 
 namespace Android.Content.Res

@@ -12,10 +12,7 @@ namespace Android.Graphics
     {
         public byte A, R, G, B;
         public Color(int argb) { A = (byte)(argb >> 24); R = (byte)(argb >> 16); G = (byte)(argb >> 8); B = (byte)argb; }
-        public Color(byte r, byte g, byte b, byte a = 255) { A = a; R = r; G = g; B = b; }
         public int ToArgb() => A << 24 | R << 16 | G << 8 | B;
-        public static Color Argb(int a, int r, int g, int b) => new Color((byte)r, (byte)g, (byte)b, (byte)a);
-        public static Color Rgb(int r, int g, int b) => Argb(255, r, g, b);
         /// <summary>#RRGGBB or #AARRGGBB.</summary>
         public static Color ParseColor(string s)
         {
@@ -24,9 +21,7 @@ namespace Android.Graphics
             var v = Convert.ToUInt32(hex, 16);
             return new Color((int)(hex.Length == 6 ? v | 0xFF000000 : v));
         }
-        public static readonly Color Black = new Color(unchecked((int)0xFF000000)), White = new Color(-1), Red = new Color(unchecked((int)0xFFFF0000)),
-            Green = new Color(unchecked((int)0xFF00FF00)), Blue = new Color(unchecked((int)0xFF0000FF)), Gray = new Color(unchecked((int)0xFF888888)),
-            Yellow = new Color(unchecked((int)0xFFFFFF00)), Transparent = new Color(0);
+        public static readonly Color Black = new Color(unchecked((int)0xFF000000)), White = new Color(-1), Red = new Color(unchecked((int)0xFFFF0000));
         public override string ToString() => "#" + ToArgb().ToString("X8");
     }
 
@@ -47,7 +42,6 @@ namespace Android.Graphics
         public Matrix() { }
         public bool PostScale(float sx, float sy) { M = M.PostConcat(SKMatrix.CreateScale(sx, sy)); return true; }
         public bool PostRotate(float degrees) { M = M.PostConcat(SKMatrix.CreateRotationDegrees(degrees)); return true; }
-        public bool PostTranslate(float dx, float dy) { M = M.PostConcat(SKMatrix.CreateTranslation(dx, dy)); return true; }
     }
 
     [Register("android/graphics/Bitmap", DoNotGenerateAcw = true)]
@@ -95,13 +89,13 @@ namespace Android.Graphics
             internal readonly SKEncodedImageFormat Format;
             CompressFormat(SKEncodedImageFormat f) { Format = f; }
             public static readonly CompressFormat Jpeg = new CompressFormat(SKEncodedImageFormat.Jpeg),
-                Png = new CompressFormat(SKEncodedImageFormat.Png), Webp = new CompressFormat(SKEncodedImageFormat.Webp);
+                Png = new CompressFormat(SKEncodedImageFormat.Png);
         }
 
         public sealed class Config : Java.Lang.Object
         {
             Config() { }
-            public static readonly Config Argb8888 = new Config(), Rgb565 = new Config();
+            public static readonly Config Argb8888 = new Config();
         }
     }
 
@@ -163,7 +157,6 @@ namespace Android.Graphics.Drawables
     public class BitmapDrawable : Drawable
     {
         public BitmapDrawable(Bitmap bitmap) { Bitmap = bitmap; }
-        public BitmapDrawable(Content.Res.Resources res, Bitmap bitmap) : this(bitmap) { }
         public Bitmap Bitmap { get; }
         public override string ToString() => Bitmap.IsRecycled ? "bitmap (recycled)" : "bitmap " + Bitmap.Width + "x" + Bitmap.Height;
     }

@@ -12,7 +12,7 @@ namespace Android
     public sealed partial class Resource
     {
         public sealed class Id { public const int Home = 16908332; }
-        public sealed class Animation { public const int SlideInLeft = 17432578; public const int SlideOutRight = 17432579; public const int FadeIn = 17432576; public const int FadeOut = 17432577; }
+        public sealed class Animation { public const int SlideInLeft = 17432578; public const int SlideOutRight = 17432579; }
     }
 }
 
@@ -58,12 +58,9 @@ namespace Android.Database
     [Register("android/database/Cursor", "", "Android.Database.ICursorInvoker")]
     public interface ICursor : IJavaObject
     {
-        int Count { get; }
         bool MoveToFirst();
-        bool MoveToNext();
         int GetColumnIndex(string columnName);
         string GetString(int columnIndex);
-        void Close();
     }
 
     sealed class Cursor : Java.Lang.Object, ICursor
@@ -72,19 +69,16 @@ namespace Android.Database
         readonly string[][] rows;
         int position = -1;
         public Cursor(string[] columns, string[][] rows) { this.columns = columns; this.rows = rows; }
-        public int Count => rows.Length;
         public bool MoveToFirst() { position = 0; return rows.Length > 0; }
-        public bool MoveToNext() => ++position < rows.Length;
         public int GetColumnIndex(string columnName) => Array.IndexOf(columns, columnName);
         public string GetString(int columnIndex) => rows[position][columnIndex];
-        public void Close() { }
     }
 }
 
 namespace Android.Text
 {
     [Flags]
-    public enum InputTypes { Null = 0, ClassText = 1, ClassNumber = 2, ClassPhone = 3, ClassDatetime = 4, TextVariationPassword = 128, NumberFlagSigned = 4096, NumberFlagDecimal = 8192 }
+    public enum InputTypes { ClassNumber = 2 }
 }
 
 namespace Android.Text.Method
@@ -101,14 +95,9 @@ namespace Android.Text.Method
 
 namespace Android.Util
 {
-    public enum ComplexUnitType { Px = 0, Dip = 1, Sp = 2 }
-
     [Register("android/util/AttributeSet", "", "")]
     public interface IAttributeSet : IJavaObject
     {
-        int AttributeCount { get; }
-        string GetAttributeName(int index);
-        string GetAttributeValue(int index);
         string GetAttributeValue(string namespaceUri, string name);
     }
 
@@ -116,14 +105,12 @@ namespace Android.Util
     public class DisplayMetrics : Java.Lang.Object
     {
         public float Density { get; set; } = 2f;
-        public int WidthPixels { get; set; } = 720;
-        public int HeightPixels { get; set; } = 1280;
     }
 }
 
 namespace Android.Media
 {
-    public enum Orientation { Undefined = 0, Normal = 1, FlipHorizontal = 2, Rotate180 = 3, FlipVertical = 4, Transpose = 5, Rotate90 = 6, Transverse = 7, Rotate270 = 8 }
+    public enum Orientation { Undefined = 0, Normal = 1, Rotate180 = 3, Rotate90 = 6, Rotate270 = 8 }
 
     /// <summary>Reads no EXIF data: every attribute gives its default.</summary>
     [Register("android/media/ExifInterface", DoNotGenerateAcw = true)]
@@ -132,7 +119,6 @@ namespace Android.Media
         public const string TagOrientation = "Orientation";
         public ExifInterface(string filename) { }
         public int GetAttributeInt(string tag, int defaultValue) => defaultValue;
-        public string GetAttribute(string tag) => null;
     }
 }
 

@@ -59,7 +59,6 @@ namespace Android.OS
             DeviceHost.Current.Post(() => { if (timers.Contains(this)) OnTick(millisInFuture); });
             return this;
         }
-        public void Cancel() { DeviceHost.Current.Timers.Remove(this); }
         internal long Left => millisInFuture - (long)(DateTime.UtcNow - started).TotalMilliseconds;
     }
 
@@ -68,6 +67,5 @@ namespace Android.OS
         public const string MediaMounted = "mounted";
         public static string ExternalStorageState => MediaMounted;
         public static Java.IO.File ExternalStorageDirectory => DeviceHost.Current.Dir("sdcard");
-        public static Java.IO.File DataDirectory => DeviceHost.Current.Dir("data");
     }
 }

@@ -16,15 +16,15 @@ namespace Android.Views
     public enum ViewStates { Visible = 0, Invisible = 4, Gone = 8 }
 
     [Flags]
-    public enum GravityFlags { NoGravity = 0, CenterHorizontal = 1, Left = 3, Right = 5, CenterVertical = 16, Center = 17, Top = 48, Bottom = 80, Start = 8388611, End = 8388613 }
+    public enum GravityFlags { Right = 5 }
 
     [Flags]
-    public enum SoftInput { StateUnspecified = 0, StateUnchanged = 1, StateHidden = 2, StateAlwaysHidden = 3, StateVisible = 4, StateAlwaysVisible = 5, AdjustResize = 16, AdjustPan = 32 }
+    public enum SoftInput { StateHidden = 2, StateAlwaysHidden = 3 }
 
     [Flags]
-    public enum ShowAsAction { Never = 0, IfRoom = 1, Always = 2, WithText = 4, CollapseActionView = 8 }
+    public enum ShowAsAction { Always = 2, WithText = 4 }
 
-    public enum MotionEventActions { Down = 0, Up = 1, Move = 2, Cancel = 3, Outside = 4, Mask = 255 }
+    public enum MotionEventActions { Down = 0 }
 
     public enum Keycode { Unknown = 0, Home = 3, Back = 4, Menu = 82 }
 
@@ -177,7 +177,6 @@ namespace Android.Views
     {
         internal Window(Context context) { DecorView = new Widget.FrameLayout(context); }
         public View DecorView { get; }
-        public void SetSoftInputMode(SoftInput mode) { }
     }
 
     [Register("android/view/KeyEvent", DoNotGenerateAcw = true)]
@@ -228,32 +227,20 @@ namespace Android.Views
         static ViewConfiguration instance;
         ViewConfiguration() { }
         public static ViewConfiguration Get(Context context) => instance ??= new ViewConfiguration();
-        public bool HasPermanentMenuKey => false;
     }
 
     [Register("android/view/Menu", "", "")]
     public interface IMenu : IJavaObject
     {
         IMenuItem Add(int groupId, int itemId, int order, string title);
-        IMenuItem Add(string title);
-        IMenuItem FindItem(int id);
-        IMenuItem GetItem(int index);
-        int Size();
-        void Clear();
     }
 
     [Register("android/view/MenuItem", "", "")]
     public interface IMenuItem : IJavaObject
     {
         int ItemId { get; }
-        int GroupId { get; }
-        int Order { get; }
-        string Title { get; }
-        bool IsVisible { get; }
         IMenuItem SetTitle(string title);
         IMenuItem SetIcon(int iconRes);
-        IMenuItem SetVisible(bool visible);
-        IMenuItem SetEnabled(bool enabled);
         void SetShowAsAction(ShowAsAction actionEnum);
     }
 
@@ -267,11 +254,6 @@ namespace Android.Views
             Items.Insert(Items.Count(i => i.Order <= order), item);
             return item;
         }
-        public IMenuItem Add(string title) => Add(0, 0, 0, title);
-        public IMenuItem FindItem(int id) => Items.FirstOrDefault(i => i.ItemId == id);
-        public IMenuItem GetItem(int index) => Items[index];
-        public int Size() => Items.Count;
-        public void Clear() => Items.Clear();
     }
 
     sealed class MenuItem : Java.Lang.Object, IMenuItem
@@ -281,11 +263,8 @@ namespace Android.Views
         public int Order { get; set; }
         public string Title { get; set; }
         public bool IsVisible { get; set; } = true;
-        public bool IsEnabled { get; set; } = true;
         public IMenuItem SetTitle(string title) { Title = title; return this; }
         public IMenuItem SetIcon(int iconRes) { DeviceHost.Current.Resources.GetDrawable(iconRes); return this; }
-        public IMenuItem SetVisible(bool visible) { IsVisible = visible; return this; }
-        public IMenuItem SetEnabled(bool enabled) { IsEnabled = enabled; return this; }
         public void SetShowAsAction(ShowAsAction actionEnum) { }
     }
 
@@ -310,8 +289,6 @@ namespace Android.Views
         readonly Context context;
 
         public LayoutInflater(Context context) { this.context = context; }
-        public static LayoutInflater From(Context context) => new LayoutInflater(context);
-        public Context Context => context;
 
         public View Inflate(int resource, ViewGroup root) => Inflate(resource, root, root != null);
 
@@ -354,9 +331,6 @@ namespace Android.Views
         {
             readonly XAttribute[] attrs;
             public AttributeSet(XElement e) { attrs = e.Attributes().Where(a => !a.IsNamespaceDeclaration).ToArray(); }
-            public int AttributeCount => attrs.Length;
-            public string GetAttributeName(int index) => attrs[index].Name.LocalName;
-            public string GetAttributeValue(int index) => attrs[index].Value;
             public string GetAttributeValue(string namespaceUri, string name) =>
                 attrs.FirstOrDefault(a => a.Name.LocalName == name && (namespaceUri == null || a.Name.NamespaceName == namespaceUri))?.Value;
         }
@@ -366,7 +340,7 @@ namespace Android.Views
 namespace Android.Views.InputMethods
 {
     [Flags]
-    public enum HideSoftInputFlags { None = 0, ImplicitOnly = 1, NotAlways = 2 }
+    public enum HideSoftInputFlags { NotAlways = 2 }
 
     [Register("android/view/inputmethod/InputMethodManager", DoNotGenerateAcw = true)]
     public sealed class InputMethodManager : Java.Lang.Object

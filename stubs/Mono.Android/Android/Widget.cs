@@ -14,8 +14,8 @@ using Android.Views;
 namespace Android.Widget
 {
     public enum Orientation { Horizontal = 0, Vertical = 1 }
-    public enum ToastLength { Short = 0, Long = 1 }
-    public enum ScrollState { Idle = 0, TouchScroll = 1, Fling = 2 }
+    public enum ToastLength { Short = 0 }
+    public enum ScrollState { Idle = 0 }
 
     [Register("android/widget/TextView", DoNotGenerateAcw = true)]
     public class TextView : View
@@ -38,11 +38,8 @@ namespace Android.Widget
         public Text.Method.IKeyListener KeyListener { get; set; } = Android.Text.Method.TextKeyListener.Instance;
         public Android.Text.InputTypes InputType { get; set; }
         public Color CurrentTextColor { get; private set; } = Color.Black;
-        public void SetText(string value) { Text = value; }
         public void SetTextColor(Color color) { CurrentTextColor = color; }
         public void SetTextAppearance(Context context, int resid) { }
-        public void SetTextSize(ComplexUnitType unit, float size) { }
-        public GravityFlags Gravity { get; set; }
     }
 
     [Register("android/widget/EditText", DoNotGenerateAcw = true)]
@@ -50,7 +47,6 @@ namespace Android.Widget
     {
         public EditText(Context context) : base(context) { }
         public EditText(Context context, IAttributeSet attrs) : base(context, attrs) { }
-        public EditText(Context context, IAttributeSet attrs, int defStyle) : base(context, attrs, defStyle) { }
         protected EditText(IntPtr h, JniHandleOwnership t) : base(h, t) { }
     }
 
@@ -59,14 +55,12 @@ namespace Android.Widget
     {
         public Button(Context context) : base(context) { }
         public Button(Context context, IAttributeSet attrs) : base(context, attrs) { }
-        public Button(Context context, IAttributeSet attrs, int defStyle) : base(context, attrs, defStyle) { }
         protected Button(IntPtr h, JniHandleOwnership t) : base(h, t) { }
     }
 
     [Register("android/widget/CompoundButton", DoNotGenerateAcw = true)]
     public abstract class CompoundButton : Button
     {
-        protected CompoundButton(Context context) : base(context) { }
         protected CompoundButton(Context context, IAttributeSet attrs) : base(context, attrs)
         {
             Checked = attrs?.GetAttributeValue(AndroidNs, "checked") == "true";
@@ -90,17 +84,9 @@ namespace Android.Widget
         }
     }
 
-    [Register("android/widget/CheckBox", DoNotGenerateAcw = true)]
-    public class CheckBox : CompoundButton
-    {
-        public CheckBox(Context context) : base(context) { }
-        public CheckBox(Context context, IAttributeSet attrs) : base(context, attrs) { }
-    }
-
     [Register("android/widget/RadioButton", DoNotGenerateAcw = true)]
     public class RadioButton : CompoundButton
     {
-        public RadioButton(Context context) : base(context) { }
         public RadioButton(Context context, IAttributeSet attrs) : base(context, attrs) { }
         protected RadioButton(IntPtr h, JniHandleOwnership t) : base(h, t) { }
         // A radio button is checked through its group and never unchecks itself.
@@ -116,7 +102,6 @@ namespace Android.Widget
             var src = attrs?.GetAttributeValue(AndroidNs, "src");
             if (src != null && src.StartsWith("@")) Drawable = Resources.GetDrawable(Resources.IdOf(src));
         }
-        public ImageView(Context context, IAttributeSet attrs, int defStyle) : this(context, attrs) { }
         protected ImageView(IntPtr h, JniHandleOwnership t) : base(h, t) { }
 
         public Drawable Drawable { get; private set; }
@@ -128,25 +113,20 @@ namespace Android.Widget
         public sealed class ScaleType : Java.Lang.Object
         {
             ScaleType() { }
-            public static readonly ScaleType Center = new ScaleType(), CenterCrop = new ScaleType(), CenterInside = new ScaleType(),
-                FitCenter = new ScaleType(), FitXy = new ScaleType(), Matrix = new ScaleType();
+            public static readonly ScaleType CenterCrop = new ScaleType();
         }
     }
 
     [Register("android/widget/ImageButton", DoNotGenerateAcw = true)]
     public class ImageButton : ImageView
     {
-        public ImageButton(Context context) : base(context) { }
         public ImageButton(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 
     [Register("android/widget/ProgressBar", DoNotGenerateAcw = true)]
     public class ProgressBar : View
     {
-        public ProgressBar(Context context) : base(context) { }
         public ProgressBar(Context context, IAttributeSet attrs) : base(context, attrs) { }
-        public ProgressBar(Context context, IAttributeSet attrs, int defStyle) : base(context, attrs, defStyle) { }
-        public int Progress { get; set; }
     }
 
     [Register("android/widget/LinearLayout", DoNotGenerateAcw = true)]
@@ -157,23 +137,14 @@ namespace Android.Widget
         {
             Orientation = attrs?.GetAttributeValue(AndroidNs, "orientation") == "vertical" ? Orientation.Vertical : Orientation.Horizontal;
         }
-        public LinearLayout(Context context, IAttributeSet attrs, int defStyle) : this(context, attrs) { }
         protected LinearLayout(IntPtr h, JniHandleOwnership t) : base(h, t) { }
         public Orientation Orientation { get; set; }
         public void SetHorizontalGravity(GravityFlags gravity) { }
-        public void SetGravity(GravityFlags gravity) { }
-
-        public new class LayoutParams : ViewGroup.LayoutParams
-        {
-            public LayoutParams(int width, int height) : base(width, height) { }
-            public LayoutParams(ViewGroup.LayoutParams source) : base(source) { }
-        }
     }
 
     [Register("android/widget/RadioGroup", DoNotGenerateAcw = true)]
     public class RadioGroup : LinearLayout
     {
-        public RadioGroup(Context context) : base(context) { }
         public RadioGroup(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
         public int CheckedRadioButtonId { get; private set; } = NoId;
@@ -214,38 +185,7 @@ namespace Android.Widget
     {
         public FrameLayout(Context context) : base(context) { }
         public FrameLayout(Context context, IAttributeSet attrs) : base(context, attrs) { }
-        public FrameLayout(Context context, IAttributeSet attrs, int defStyle) : base(context, attrs, defStyle) { }
         protected FrameLayout(IntPtr h, JniHandleOwnership t) : base(h, t) { }
-    }
-
-    public class RelativeLayout : ViewGroup
-    {
-        public RelativeLayout(Context context) : base(context) { }
-        public RelativeLayout(Context context, IAttributeSet attrs) : base(context, attrs) { }
-    }
-
-    public class ScrollView : FrameLayout
-    {
-        public ScrollView(Context context) : base(context) { }
-        public ScrollView(Context context, IAttributeSet attrs) : base(context, attrs) { }
-    }
-
-    public class HorizontalScrollView : FrameLayout
-    {
-        public HorizontalScrollView(Context context) : base(context) { }
-        public HorizontalScrollView(Context context, IAttributeSet attrs) : base(context, attrs) { }
-    }
-
-    public class TableLayout : LinearLayout
-    {
-        public TableLayout(Context context) : base(context) { }
-        public TableLayout(Context context, IAttributeSet attrs) : base(context, attrs) { }
-    }
-
-    public class TableRow : LinearLayout
-    {
-        public TableRow(Context context) : base(context) { }
-        public TableRow(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 
     // ---- adapters and adapter views ----
@@ -293,7 +233,6 @@ namespace Android.Widget
     [Register("android/widget/AdapterView", DoNotGenerateAcw = true)]
     public abstract class AdapterView : ViewGroup
     {
-        protected AdapterView(Context context) : base(context) { }
         protected AdapterView(Context context, IAttributeSet attrs) : base(context, attrs) { }
         protected AdapterView(IntPtr h, JniHandleOwnership t) : base(h, t) { }
 
@@ -325,7 +264,6 @@ namespace Android.Widget
     [Register("android/widget/AbsListView", DoNotGenerateAcw = true)]
     public abstract class AbsListView : AdapterView
     {
-        protected AbsListView(Context context) : base(context) { }
         protected AbsListView(Context context, IAttributeSet attrs) : base(context, attrs) { }
         protected AbsListView(IntPtr h, JniHandleOwnership t) : base(h, t) { }
 
@@ -359,19 +297,15 @@ namespace Android.Widget
     {
         readonly List<View> footers = new List<View>();
 
-        public ListView(Context context) : base(context) { }
         public ListView(Context context, IAttributeSet attrs) : base(context, attrs)
         {
             var entries = attrs?.GetAttributeValue(AndroidNs, "entries");
             if (entries != null) Adapter = new ArrayAdapter(context, 0, Resources.GetStringArray(Resources.IdOf(entries)));
         }
-        public ListView(Context context, IAttributeSet attrs, int defStyle) : this(context, attrs) { }
         protected ListView(IntPtr h, JniHandleOwnership t) : base(h, t) { }
 
         public virtual IListAdapter Adapter { get; set; }
-        public int FooterViewsCount => footers.Count;
         public void AddFooterView(View v) => footers.Add(v);
-        public bool RemoveFooterView(View v) => footers.Remove(v);
 
         /// <summary>Lays the rows out from the adapter: position i reuses the previous row i.</summary>
         public virtual void DeviceLayout()
@@ -411,13 +345,11 @@ namespace Android.Widget
     {
         ISpinnerAdapter adapter;
 
-        public Spinner(Context context) : base(context) { }
         public Spinner(Context context, IAttributeSet attrs) : base(context, attrs)
         {
             var entries = attrs?.GetAttributeValue(AndroidNs, "entries");
             if (entries != null) Adapter = new ArrayAdapter(context, 0, Resources.GetStringArray(Resources.IdOf(entries)));
         }
-        public Spinner(Context context, IAttributeSet attrs, int defStyle) : this(context, attrs) { }
         protected Spinner(IntPtr h, JniHandleOwnership t) : base(h, t) { }
 
         public ISpinnerAdapter Adapter
@@ -443,7 +375,6 @@ namespace Android.Widget
     public class PopupWindow : Java.Lang.Object
     {
         public PopupWindow(Context context) { }
-        public PopupWindow(View contentView, int width, int height) { ContentView = contentView; Width = width; Height = height; }
         public View ContentView { get; set; }
         public int Width { get; set; }
         public int Height { get; set; }
@@ -453,7 +384,6 @@ namespace Android.Widget
         public bool IsShowing => DeviceHost.Current.IsShowing(this);
         public void SetBackgroundDrawable(Drawable background) { Background = background; }
         public void ShowAsDropDown(View anchor) => DeviceHost.Current.Show(this);
-        public void ShowAtLocation(View parent, GravityFlags gravity, int x, int y) => DeviceHost.Current.Show(this);
         public void Dismiss() { if (DeviceHost.Current.Hide(this)) Dismissed?.Invoke(this, EventArgs.Empty); }
         public event EventHandler Dismissed;
     }
@@ -465,8 +395,6 @@ namespace Android.Widget
         Toast() { }
         public ToastLength Duration { get; set; }
         public static Toast MakeText(Context context, string text, ToastLength duration) => new Toast { text = text, Duration = duration };
-        public static Toast MakeText(Context context, int resId, ToastLength duration) => MakeText(context, context.Resources.GetString(resId), duration);
-        public void SetText(string s) { text = s; }
         public void Show() => DeviceHost.Current.Toast(text);
     }
 }

@@ -43,43 +43,24 @@ namespace Android.Runtime
         public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => Call(jobject, jmethod, parms);
         public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => Call(jobject, jmethod, parms);
         public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => Call(jobject, jmethod, parms);
-        public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Call(jobject, jmethod, parms);
         public static void CallStaticVoidMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) => Call(jclass, jmethod, parms);
-        public static void CallStaticVoidMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => Call(jclass, jmethod, parms);
         public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => JavaVM.As<bool>(Call(jobject, jmethod, parms));
-        public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => JavaVM.As<bool>(Call(jobject, jmethod, parms));
         public static bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => JavaVM.As<bool>(Call(jobject, jmethod, parms));
-        public static bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => JavaVM.As<bool>(Call(jobject, jmethod, parms));
         public static bool CallStaticBooleanMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) => JavaVM.As<bool>(Call(jclass, jmethod, parms));
         public static bool CallStaticBooleanMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => JavaVM.As<bool>(Call(jclass, jmethod, parms));
         public static int CallIntMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => JavaVM.As<int>(Call(jobject, jmethod, parms));
-        public static int CallIntMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => JavaVM.As<int>(Call(jobject, jmethod, parms));
         public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => JavaVM.As<int>(Call(jobject, jmethod, parms));
-        public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => JavaVM.As<int>(Call(jobject, jmethod, parms));
         public static int CallStaticIntMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) => JavaVM.As<int>(Call(jclass, jmethod, parms));
         public static int CallStaticIntMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => JavaVM.As<int>(Call(jclass, jmethod, parms));
-        public static long CallLongMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => JavaVM.As<long>(Call(jobject, jmethod, parms));
-        public static long CallLongMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => JavaVM.As<long>(Call(jobject, jmethod, parms));
-        public static long CallNonvirtualLongMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => JavaVM.As<long>(Call(jobject, jmethod, parms));
-        public static long CallNonvirtualLongMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => JavaVM.As<long>(Call(jobject, jmethod, parms));
         public static long CallStaticLongMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) => JavaVM.As<long>(Call(jclass, jmethod, parms));
-        public static long CallStaticLongMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => JavaVM.As<long>(Call(jclass, jmethod, parms));
         public static float CallFloatMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => JavaVM.As<float>(Call(jobject, jmethod, parms));
-        public static float CallFloatMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => JavaVM.As<float>(Call(jobject, jmethod, parms));
         public static float CallNonvirtualFloatMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => JavaVM.As<float>(Call(jobject, jmethod, parms));
-        public static float CallNonvirtualFloatMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => JavaVM.As<float>(Call(jobject, jmethod, parms));
         public static float CallStaticFloatMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) => JavaVM.As<float>(Call(jclass, jmethod, parms));
-        public static float CallStaticFloatMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => JavaVM.As<float>(Call(jclass, jmethod, parms));
         public static double CallDoubleMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => JavaVM.As<double>(Call(jobject, jmethod, parms));
-        public static double CallDoubleMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => JavaVM.As<double>(Call(jobject, jmethod, parms));
         public static double CallNonvirtualDoubleMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => JavaVM.As<double>(Call(jobject, jmethod, parms));
-        public static double CallNonvirtualDoubleMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => JavaVM.As<double>(Call(jobject, jmethod, parms));
         public static double CallStaticDoubleMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) => JavaVM.As<double>(Call(jclass, jmethod, parms));
-        public static double CallStaticDoubleMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => JavaVM.As<double>(Call(jclass, jmethod, parms));
         public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => JavaVM.As<IntPtr>(Call(jobject, jmethod, parms));
-        public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => JavaVM.As<IntPtr>(Call(jobject, jmethod, parms));
         public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => JavaVM.As<IntPtr>(Call(jobject, jmethod, parms));
-        public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => JavaVM.As<IntPtr>(Call(jobject, jmethod, parms));
         public static IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod, params JValue[] parms) => JavaVM.As<IntPtr>(Call(jclass, jmethod, parms));
         public static IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod, JValue* parms) => JavaVM.As<IntPtr>(Call(jclass, jmethod, parms));
 
@@ -94,7 +75,6 @@ namespace Android.Runtime
         public static int GetStaticIntField(IntPtr jclass, IntPtr jfieldID) => GetIntField(jclass, jfieldID);
         public static long GetStaticLongField(IntPtr jclass, IntPtr jfieldID) => GetLongField(jclass, jfieldID);
         public static float GetStaticFloatField(IntPtr jclass, IntPtr jfieldID) => GetFloatField(jclass, jfieldID);
-        public static double GetStaticDoubleField(IntPtr jclass, IntPtr jfieldID) => GetDoubleField(jclass, jfieldID);
         public static void SetField(IntPtr jobject, IntPtr jfieldID, IntPtr val) => JavaVM.SetFieldValue(jobject, jfieldID, val);
         public static void SetField(IntPtr jobject, IntPtr jfieldID, bool val) => JavaVM.SetFieldValue(jobject, jfieldID, val);
         public static void SetField(IntPtr jobject, IntPtr jfieldID, int val) => JavaVM.SetFieldValue(jobject, jfieldID, val);
@@ -106,7 +86,6 @@ namespace Android.Runtime
         public static void SetStaticField(IntPtr jclass, IntPtr jfieldID, int val) => JavaVM.SetFieldValue(jclass, jfieldID, val);
         public static void SetStaticField(IntPtr jclass, IntPtr jfieldID, long val) => JavaVM.SetFieldValue(jclass, jfieldID, val);
         public static void SetStaticField(IntPtr jclass, IntPtr jfieldID, float val) => JavaVM.SetFieldValue(jclass, jfieldID, val);
-        public static void SetStaticField(IntPtr jclass, IntPtr jfieldID, double val) => JavaVM.SetFieldValue(jclass, jfieldID, val);
 
         // References: records are shared and live as long as the VM, so refs are the handles themselves.
         public static IntPtr NewGlobalRef(IntPtr jobject) => jobject;

@@ -55,16 +55,12 @@ namespace Java.Lang
     // Java exceptions are .NET exceptions, as in Mono.Android.
     public class Throwable : System.Exception, IJavaObject
     {
-        public Throwable() { }
-        public Throwable(string message) : base(message) { }
         public IntPtr Handle => IntPtr.Zero;
         public void Dispose() { }
     }
 
     public class OutOfMemoryError : Throwable
     {
-        public OutOfMemoryError() { }
-        public OutOfMemoryError(string message) : base(message) { }
     }
 
     public static class JavaSystem
