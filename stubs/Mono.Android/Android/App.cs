@@ -76,9 +76,7 @@ namespace Android.App
         public LayoutInflater LayoutInflater => inflater ??= new LayoutInflater(this);
         public MenuInflater MenuInflater => new MenuInflater(this);
         public FragmentManager FragmentManager => fragments ??= new FragmentManager(this);
-        public Application Application => DeviceHost.Current.Application;
         public bool IsFinishing { get; internal set; }
-        public string Title { get => ActionBar.Title; set => ActionBar.Title = value; }
 
         protected virtual void OnCreate(Bundle savedInstanceState) { }
         protected virtual void OnStart() { }
@@ -124,7 +122,6 @@ namespace Android.App
         public virtual void Finish() => DeviceHost.Current.Finish(this);
         public void OverridePendingTransition(int enterAnim, int exitAnim) { }
         public void InvalidateOptionsMenu() => DeviceHost.Current.InvalidateMenu(this);
-        public void RunOnUiThread(Action action) => DeviceHost.Current.RunOnUiThread(action);
     }
 
     [Register("android/app/Fragment", DoNotGenerateAcw = true)]
@@ -248,10 +245,8 @@ namespace Android.App
         public string Title { get; private set; }
         public View ContentView { get; private set; }
         public bool Cancelable { get; private set; } = true;
-        public bool IsShowing => DeviceHost.Current.IsShowing(this);
 
         public virtual void SetTitle(string title) { Title = title; }
-        public void SetContentView(View view) { ContentView = view; }
         public void SetCancelable(bool flag) { Cancelable = flag; }
         public void SetCanceledOnTouchOutside(bool cancel) { }
         public virtual void Show() => DeviceHost.Current.Show(this);

@@ -5,7 +5,7 @@ using Android.Runtime;
 
 namespace Android.OS
 {
-    public enum ParcelableWriteFlags { None = 0, ReturnValue = 1 }
+    public enum ParcelableWriteFlags { }
 
     [Register("android/os/IBinder", "", "Android.OS.IBinderInvoker")]
     public interface IBinder : IJavaObject { }
@@ -39,10 +39,10 @@ namespace Android.OS
     public class Looper : Java.Lang.Object { public Looper(IntPtr h, JniHandleOwnership t) : base(h, t) { } }
 
     [Register("android/os/Message", DoNotGenerateAcw = true)]
-    public class Message : Java.Lang.Object { public Message() { } protected Message(IntPtr h, JniHandleOwnership t) : base(h, t) { } }
+    public class Message : Java.Lang.Object { protected Message(IntPtr h, JniHandleOwnership t) : base(h, t) { } }
 
     [Register("android/os/Handler", DoNotGenerateAcw = true)]
-    public class Handler : Java.Lang.Object { public Handler() { } protected Handler(IntPtr h, JniHandleOwnership t) : base(h, t) { } }
+    public class Handler : Java.Lang.Object { protected Handler(IntPtr h, JniHandleOwnership t) : base(h, t) { } }
 }
 
 namespace Android.Hardware
@@ -86,7 +86,6 @@ namespace Android.Opengl
     [Register("android/opengl/GLSurfaceView", DoNotGenerateAcw = true)]
     public class GLSurfaceView : Android.Views.View
     {
-        public GLSurfaceView(Android.Content.Context context) : base(context) { }
         protected GLSurfaceView(IntPtr h, JniHandleOwnership t) : base(h, t) { }
     }
 }

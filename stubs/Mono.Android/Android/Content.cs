@@ -29,11 +29,9 @@ namespace Android.Content
 
         public virtual Res.Resources Resources => DeviceHost.Current.Resources;
         public virtual ContentResolver ContentResolver => DeviceHost.Current.ContentResolver;
-        public virtual Context ApplicationContext => DeviceHost.Current.Application;
         public virtual string PackageName => DeviceHost.Current.PackageName;
         public virtual Java.IO.File CacheDir => DeviceHost.Current.Dir("cache");
         public virtual Java.IO.File ExternalCacheDir => DeviceHost.Current.Dir("sdcard/Android/data/" + PackageName + "/cache");
-        public virtual Java.IO.File FilesDir => DeviceHost.Current.Dir("files");
 
         public virtual ISharedPreferences GetSharedPreferences(string name, FileCreationMode mode) => DeviceHost.Current.Preferences(name);
 
@@ -45,9 +43,7 @@ namespace Android.Content
         };
 
         public virtual void StartActivity(Intent intent) => DeviceHost.Current.StartActivity(this, intent, -1, null);
-        public void StartActivity(Type type) => StartActivity(new Intent(this, type));
 
-        public string GetString(int resId) => Resources.GetString(resId);
     }
 
     class ContextInvoker : Context { public ContextInvoker(IntPtr h, JniHandleOwnership t) : base(h, t) { } }
@@ -55,7 +51,6 @@ namespace Android.Content
     [Register("android/content/ContextWrapper", DoNotGenerateAcw = true)]
     public class ContextWrapper : Context
     {
-        public ContextWrapper(Context @base) { }
         protected ContextWrapper() { }
         protected ContextWrapper(IntPtr h, JniHandleOwnership t) : base(h, t) { }
         public virtual Context BaseContext => DeviceHost.Current.Application;
@@ -66,11 +61,8 @@ namespace Android.Content
     {
         public const string ActionMain = "android.intent.action.MAIN";
         public const string ActionCall = "android.intent.action.CALL";
-        public const string ActionDial = "android.intent.action.DIAL";
-        public const string ActionView = "android.intent.action.VIEW";
         public const string ActionGetContent = "android.intent.action.GET_CONTENT";
         public const string CategoryHome = "android.intent.category.HOME";
-        public const string CategoryLauncher = "android.intent.category.LAUNCHER";
         public const string CategoryOpenable = "android.intent.category.OPENABLE";
 
         readonly Bundle extras = new Bundle();
@@ -95,19 +87,14 @@ namespace Android.Content
         public Intent SetData(Android.Net.Uri data) { Data = data; return this; }
         public Intent AddCategory(string category) { Categories.Add(category); return this; }
         public Intent AddFlags(ActivityFlags flags) { Flags |= flags; return this; }
-        public Intent SetFlags(ActivityFlags flags) { Flags = flags; return this; }
 
         public Intent PutExtra(string name, string value) { extras.Put(name, value); return this; }
         public Intent PutExtra(string name, int value) { extras.Put(name, value); return this; }
-        public Intent PutExtra(string name, long value) { extras.Put(name, value); return this; }
         public Intent PutExtra(string name, bool value) { extras.Put(name, value); return this; }
         public Intent PutExtra(string name, IParcelable value) { extras.Put(name, value); return this; }
         public Intent PutExtras(Bundle bundle) { if (bundle != null) extras.PutAll(bundle); return this; }
 
         public string GetStringExtra(string name) => extras.GetString(name);
-        public int GetIntExtra(string name, int defaultValue) => extras.GetInt(name, defaultValue);
-        public bool GetBooleanExtra(string name, bool defaultValue) => extras.GetBoolean(name, defaultValue);
-        public Java.Lang.Object GetParcelableExtra(string name) => extras.GetParcelable(name);
 
         public override string ToString() => string.Join(" ", new[] { Action ?? Component?.FullName, Data?.ToString() }.Concat(Categories).Where(s => s != null));
     }
@@ -219,7 +206,6 @@ namespace Android.Content.Res
     [Register("android/content/res/Configuration", DoNotGenerateAcw = true)]
     public class Configuration : Java.Lang.Object
     {
-        public Configuration() { }
         protected Configuration(IntPtr h, JniHandleOwnership t) : base(h, t) { }
     }
 
@@ -233,10 +219,7 @@ namespace Android.Content.Res
         protected Resources(IntPtr h, JniHandleOwnership t) : base(h, t) { }
 
         public Util.DisplayMetrics DisplayMetrics { get; } = new Util.DisplayMetrics();
-        public Configuration Configuration { get; } = new Configuration();
 
-        public string GetString(int id) => table.Value("string", id);
-        public string GetText(int id) => GetString(id);
         public string[] GetStringArray(int id) => table.Array(id);
         public Color GetColor(int id) => Color.ParseColor(table.Value("color", id));
         public Drawable GetDrawable(int id) => table.Drawable(id);

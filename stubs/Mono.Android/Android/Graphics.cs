@@ -28,11 +28,7 @@ namespace Android.Graphics
     [Register("android/graphics/Point", DoNotGenerateAcw = true)]
     public class Point : Java.Lang.Object
     {
-        public Point() { }
-        public Point(int x, int y) { X = x; Y = y; }
         protected Point(IntPtr h, JniHandleOwnership t) : base(h, t) { }
-        public int X { get; set; }
-        public int Y { get; set; }
     }
 
     [Register("android/graphics/Matrix", DoNotGenerateAcw = true)]

@@ -2,7 +2,6 @@
 // Android.Database (cursors), Android.Text (+ .Method), Android.Util, Android.Media (ExifInterface),
 // Android.Provider (MediaStore), Android.Telephony, and Android.Runtime.ResourceIdManager.
 using System;
-using System.Linq;
 using Android.Content;
 using Android.Device;
 using Android.Runtime;

@@ -18,24 +18,9 @@ namespace Android.OS
         internal void Put(string key, object value) => map[key] = value;
         T Get<T>(string key, T def) => map.TryGetValue(key, out var v) && v is T t ? t : def;
 
-        public bool ContainsKey(string key) => map.ContainsKey(key);
-        public bool IsEmpty => map.Count == 0;
-        public int Size() => map.Count;
-        public ICollection<string> KeySet() => map.Keys;
-        public void Remove(string key) => map.Remove(key);
         public void PutAll(Bundle bundle) { foreach (var kv in bundle.map) map[kv.Key] = kv.Value; }
         public void PutString(string key, string value) => map[key] = value;
         public string GetString(string key) => Get<string>(key, null);
-        public string GetString(string key, string defaultValue) => Get(key, defaultValue);
-        public void PutInt(string key, int value) => map[key] = value;
-        public int GetInt(string key) => Get(key, 0);
-        public int GetInt(string key, int defaultValue) => Get(key, defaultValue);
-        public void PutLong(string key, long value) => map[key] = value;
-        public long GetLong(string key) => Get(key, 0L);
-        public void PutBoolean(string key, bool value) => map[key] = value;
-        public bool GetBoolean(string key) => Get(key, false);
-        public bool GetBoolean(string key, bool defaultValue) => Get(key, defaultValue);
-        public void PutParcelable(string key, IParcelable value) => map[key] = value;
         public Java.Lang.Object GetParcelable(string key) => Get<Java.Lang.Object>(key, null);
     }
 

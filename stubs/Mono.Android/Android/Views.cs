@@ -26,7 +26,7 @@ namespace Android.Views
 
     public enum MotionEventActions { Down = 0 }
 
-    public enum Keycode { Unknown = 0, Home = 3, Back = 4, Menu = 82 }
+    public enum Keycode { }
 
     [Register("android/view/ViewParent", "", "Android.Views.IViewParentInvoker")]
     public interface IViewParent : IJavaObject { }
@@ -61,8 +61,6 @@ namespace Android.Views
         public Java.Lang.Object Tag { get; set; }
         public virtual ViewStates Visibility { get; set; }
         public virtual bool Enabled { get; set; } = true;
-        public bool Clickable { get; set; }
-        public bool Focusable { get; set; }
         public IViewParent Parent { get; internal set; }
         /// <summary>Position of the view's top edge in its parent; a scrolled-away first list row has a negative Top.</summary>
         public int Top { get; set; }
@@ -73,7 +71,6 @@ namespace Android.Views
         public int PaddingTop { get; private set; }
         public int PaddingRight { get; private set; }
         public int PaddingBottom { get; private set; }
-        public bool IsShown => Visibility == ViewStates.Visible && (Parent == null || Parent is View p && p.IsShown);
 
         public event EventHandler Click;
 
@@ -91,11 +88,7 @@ namespace Android.Views
 
         public void SetBackgroundResource(int resid) { Background = resid == 0 ? null : Resources.GetDrawable(resid); }
         public void SetBackgroundDrawable(Drawable d) { Background = d; }
-        public void SetBackgroundColor(Graphics.Color color) { Background = new ColorDrawable(color); }
         public virtual void SetPadding(int left, int top, int right, int bottom) { PaddingLeft = left; PaddingTop = top; PaddingRight = right; PaddingBottom = bottom; }
-        public void Invalidate() { }
-        public void RequestLayout() { }
-        public bool RequestFocus() => true;
 
         public View FindViewById(int id) => id == NoId ? null : FindViewTraversal(id);
         public T FindViewById<T>(int id) where T : View => (T)FindViewById(id);
@@ -104,16 +97,14 @@ namespace Android.Views
         /// <summary>Called by the inflater once the view's children from the layout are added.</summary>
         protected internal virtual void OnFinishInflate() { }
 
-        public interface IOnClickListener : IJavaObject { void OnClick(View v); }
+        public interface IOnClickListener : IJavaObject { }
         public interface IOnTouchListener : IJavaObject { bool OnTouch(View v, MotionEvent e); }
         public interface IOnKeyListener : IJavaObject { bool OnKey(View v, [GeneratedEnum] Keycode keyCode, KeyEvent e); }
 
         class IOnClickListenerInvoker : Java.Lang.Object, IOnClickListener
         {
             public IOnClickListenerInvoker(IntPtr h, JniHandleOwnership t) : base(h, t) { }
-            public void OnClick(View v) => JavaVM.Call(Handle, "onClick", "(Landroid/view/View;)V", v);
         }
-        public void SetOnClickListener(IOnClickListener l) { if (l != null) Click += (s, e) => l.OnClick(this); }
     }
 
     [Register("android/view/ViewGroup", DoNotGenerateAcw = true)]
@@ -128,7 +119,6 @@ namespace Android.Views
 
         public int ChildCount => children.Count;
         public View GetChildAt(int index) => index >= 0 && index < children.Count ? children[index] : null;
-        public int IndexOfChild(View child) => children.IndexOf(child);
 
         public virtual void AddView(View child, int index, LayoutParams lp)
         {
@@ -138,8 +128,6 @@ namespace Android.Views
             child.Parent = this;
         }
         public void AddView(View child) => AddView(child, -1, null);
-        public void AddView(View child, int index) => AddView(child, index, null);
-        public void AddView(View child, LayoutParams lp) => AddView(child, -1, lp);
         public void AddView(View child, int width, int height) => AddView(child, -1, new LayoutParams(width, height));
 
         public virtual void RemoveViewAt(int index) { children[index].Parent = null; children.RemoveAt(index); }
@@ -191,9 +179,6 @@ namespace Android.Views
         public MotionEvent(IntPtr h, JniHandleOwnership t) : base(h, t) { }
         MotionEvent() { }
         public MotionEventActions Action { get; private set; }
-        public MotionEventActions ActionMasked => Action;
-        public float GetX() => 0;
-        public float GetY() => 0;
         public static MotionEvent Obtain(long downTime, long eventTime, MotionEventActions action, float x, float y, int metaState) => new MotionEvent { Action = action };
     }
 

@@ -86,7 +86,6 @@ namespace Android.Device
 
         internal void Post(Action action) => ui.Post(_ => action(), null);
         internal readonly List<Android.OS.CountDownTimer> Timers = new List<Android.OS.CountDownTimer>();
-        internal void RunOnUiThread(Action action) { if (Thread.CurrentThread == uiThread) action(); else Post(action); }
         internal void Toast(string text) { lock (toasts) toasts.Add("Toast \"" + text + "\""); }
         internal void Message(string line) { lock (messages) messages.Add(line); }
 
