@@ -82,7 +82,6 @@ namespace Android.Support.V4.View
         {
             for (int i = 0; i < adapter.Count; i++)
                 if (!pages.ContainsKey(i)) pages[i] = adapter.InstantiateItem(this, i);
-            CurrentItem = currentItem;
         }
 
         void RaiseScrollState(int state) => PageScrollStateChanged?.Invoke(this, new PageScrollStateChangedEventArgs(state));

@@ -121,7 +121,7 @@ namespace Android.App
         public void StartActivityForResult(Intent intent, int requestCode) => DeviceHost.Current.StartActivity(this, intent, requestCode, null);
         public virtual void Finish() => DeviceHost.Current.Finish(this);
         public void OverridePendingTransition(int enterAnim, int exitAnim) { }
-        public void InvalidateOptionsMenu() => DeviceHost.Current.InvalidateMenu(this);
+        public void InvalidateOptionsMenu() { OptionsMenu = null; }
     }
 
     [Register("android/app/Fragment", DoNotGenerateAcw = true)]

@@ -224,7 +224,7 @@ namespace Android.Content.Res
         public Color GetColor(int id) => Color.ParseColor(table.Value("color", id));
         public Drawable GetDrawable(int id) => table.Drawable(id);
         internal int IdOf(string reference) => table.IdOf(reference);
-        internal string TextOf(string value) => value.StartsWith("@") ? table.Value("string", table.IdOf(value)) : ResourceTable.Unescape(value);
+        internal string TextOf(string value) => table.Text(value);
 
         [Register("android/content/res/Resources$Theme", DoNotGenerateAcw = true)]
         public class Theme : Java.Lang.Object

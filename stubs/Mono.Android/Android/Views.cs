@@ -279,15 +279,17 @@ namespace Android.Views
 
         public View Inflate(int resource, ViewGroup root, bool attachToRoot)
         {
-            var view = Create(XElement.Load(DeviceHost.Current.Table.File("layout", resource)));
+            var view = Create(resource);
             if (root != null && attachToRoot) root.AddView(view);
             return view;
         }
 
+        View Create(int layout) => Create(XElement.Load(DeviceHost.Current.Table.File("layout", layout)));
+
         View Create(XElement e)
         {
             if (e.Name.LocalName == "include")
-                return Create(XElement.Load(DeviceHost.Current.Table.File("layout", Resources().IdOf((string)e.Attribute("layout")))));
+                return Create(context.Resources.IdOf((string)e.Attribute("layout")));
             var type = TypeOf(e.Name.LocalName);
             View view;
             try { view = (View)Activator.CreateInstance(type, context, new AttributeSet(e)); }
@@ -297,8 +299,6 @@ namespace Android.Views
             view.OnFinishInflate();
             return view;
         }
-
-        Content.Res.Resources Resources() => context.Resources;
 
         static Type TypeOf(string name)
         {

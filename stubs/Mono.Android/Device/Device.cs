@@ -93,8 +93,6 @@ namespace Android.Device
         internal bool Hide(Java.Lang.Object window) => overlays.RemoveAll(o => o.Window == window) > 0;
         internal bool IsShowing(Java.Lang.Object window) => overlays.Any(o => o.Window == window);
 
-        internal void InvalidateMenu(Activity a) { a.OptionsMenu = null; }
-
         /// <summary>Called once by ResourceIdManager.UpdateIdValues: the app's Resource.UpdateIdValues.</summary>
         internal void UpdateIdValues() =>
             app.GetTypes().FirstOrDefault(t => t.Name == "Resource" && t.DeclaringType == null)?.GetMethod("UpdateIdValues", BindingFlags.Public | BindingFlags.Static)?.Invoke(null, null);
@@ -206,11 +204,11 @@ namespace Android.Device
             var deadline = DateTime.UtcNow + IdleTimeout;
             while (true)
             {
-                while (ui.TryTake(out var item, 0)) Execute(() => item());
+                while (ui.TryTake(out var item, 0)) Execute(item);
                 if (ui.Operations == 0) return;
                 var left = deadline - DateTime.UtcNow;
                 if (left <= TimeSpan.Zero) { Message("! still busy after " + IdleTimeout.TotalSeconds + "s"); return; }
-                if (ui.TryTake(out var next, (int)Math.Min(left.TotalMilliseconds, 100))) Execute(() => next());
+                if (ui.TryTake(out var next, (int)Math.Min(left.TotalMilliseconds, 100))) Execute(next);
             }
         }
 
@@ -282,25 +280,25 @@ namespace Android.Device
                     }
                 case "check":
                     {
-                        var view = Find(Arg(args, 0)) as CompoundButton ?? throw new DeviceException(args[0] + " can't be checked");
+                        var view = Find<CompoundButton>(args, " can't be checked");
                         if (!view.Enabled) throw new DeviceException(args[0] + " is disabled");
-                        if (view.Parent is RadioGroup g) g.Check(view.Id); else view.Toggle();
+                        view.Toggle();
                         break;
                     }
                 case "select":
                     {
-                        var view = Find(Arg(args, 0)) as Spinner ?? throw new DeviceException(args[0] + " is no Spinner");
+                        var view = Find<Spinner>(args, " is no Spinner");
                         int n = Number(args, 1);
                         if (n < 0 || n >= (view.Adapter?.Count ?? 0)) throw new DeviceException(args[0] + " has no item " + n);
                         view.SetSelection(n);
                         break;
                     }
-                case "item": (Find(Arg(args, 0)) as ListView ?? throw new DeviceException(args[0] + " is no ListView")).DeviceItemClick(Number(args, 1)); break;
-                case "more": (Find(Arg(args, 0)) as ListView ?? throw new DeviceException(args[0] + " is no ListView")).DeviceScrollToEnd(); break;
-                case "pull": (Find(Arg(args, 0)) as IDevicePullable ?? throw new DeviceException(args[0] + " can't be pulled")).DevicePull(); break;
-                case "swipe": (Find(Arg(args, 0)) as IDeviceSwipeMenu ?? throw new DeviceException(args[0] + " has no swipe menu")).DeviceSwipe(Number(args, 1), Number(args, 2)); break;
-                case "page": (Find(Arg(args, 0)) as IDevicePager ?? throw new DeviceException(args[0] + " is no pager")).DevicePage(Number(args, 1)); break;
-                case "drag": (Find(Arg(args, 0)) as IDevicePager ?? throw new DeviceException(args[0] + " is no pager")).DeviceDrag(); break;
+                case "item": Find<ListView>(args, " is no ListView").DeviceItemClick(Number(args, 1)); break;
+                case "more": Find<ListView>(args, " is no ListView").DeviceScrollToEnd(); break;
+                case "pull": Find<IDevicePullable>(args, " can't be pulled").DevicePull(); break;
+                case "swipe": Find<IDeviceSwipeMenu>(args, " has no swipe menu").DeviceSwipe(Number(args, 1), Number(args, 2)); break;
+                case "page": Find<IDevicePager>(args, " is no pager").DevicePage(Number(args, 1)); break;
+                case "drag": Find<IDevicePager>(args, " is no pager").DeviceDrag(); break;
                 case "menu":
                     {
                         var a = TopOrFail();
@@ -326,7 +324,7 @@ namespace Android.Device
                     }
                 case "dialog":
                     {
-                        var d = overlays.Where(o => o.Owner == Top).Select(o => o.Window).OfType<AlertDialog>().LastOrDefault() ?? throw new DeviceException("no dialog");
+                        var d = TopDialog() ?? throw new DeviceException("no dialog");
                         if (!d.Click(rest)) throw new DeviceException("the dialog has no " + rest);
                         break;
                     }
@@ -402,8 +400,13 @@ namespace Android.Device
             return Shown().FirstOrDefault(v => v.Id == id) ?? (required ? throw new DeviceException("no shown view " + idName) : null);
         }
 
+        /// <summary>The view named by the command's first argument, as a T.</summary>
+        T Find<T>(string[] args, string otherwise) where T : class => Find(Arg(args, 0)) as T ?? throw new DeviceException(args[0] + otherwise);
+
+        AlertDialog TopDialog() => overlays.Where(o => o.Owner == Top).Select(o => o.Window).OfType<AlertDialog>().LastOrDefault();
+
         // `type` into a dialog's unnamed input (e.g. the withdraw amount).
-        View DialogEditText() => overlays.Where(o => o.Owner == Top).Select(o => o.Window).OfType<AlertDialog>().LastOrDefault()?.View is View v ? Walk(v).OfType<EditText>().FirstOrDefault() : null;
+        View DialogEditText() => TopDialog()?.View is View v ? Walk(v).OfType<EditText>().FirstOrDefault() : null;
 
         // ---- the screen ----
 
@@ -451,11 +454,14 @@ namespace Android.Device
             {
                 int count = lv.Adapter?.Count ?? 0;
                 for (int i = 0; i < lv.ChildCount; i++)
-                    sb.Append(' ', depth * 2).AppendLine("[" + i + "]" + (i >= count ? " (footer)" : "") + " " + string.Join(" | ", Walk(lv.GetChildAt(i)).OfType<TextView>().Select(t => t.Text).Where(t => t != "")));
+                    sb.Append(' ', depth * 2).AppendLine("[" + i + "]" + (i >= count ? " (footer)" : "") + " " + string.Join(" | ", Texts(lv.GetChildAt(i))));
                 return;
             }
             if (v is ViewGroup g) for (int i = 0; i < g.ChildCount; i++) Describe(g.GetChildAt(i), depth, sb);
         }
+
+        /// <summary>The texts a row shows (a list row, a spinner option).</summary>
+        static IEnumerable<string> Texts(View row) => Walk(row).OfType<TextView>().Select(t => t.Text).Where(t => t != "");
 
         string Line(View v)
         {
@@ -471,7 +477,7 @@ namespace Android.Device
             if (v is ListView lv) sb.Append(" (").Append(lv.Adapter?.Count ?? 0).Append(" items)");
             if (v is Spinner sp && sp.Adapter != null)
             {
-                var options = Enumerable.Range(0, sp.Adapter.Count).Select(i => Walk(sp.Adapter.GetView(i, null, sp)).OfType<TextView>().Select(t => t.Text).FirstOrDefault(t => t != "") ?? "").ToList();
+                var options = Enumerable.Range(0, sp.Adapter.Count).Select(i => Texts(sp.Adapter.GetView(i, null, sp)).FirstOrDefault() ?? "").ToList();
                 int pos = sp.SelectedItemPosition;
                 sb.Append(" = ").Append(pos).Append(pos >= 0 && pos < options.Count ? " \"" + options[pos] + "\"" : "").Append(" of ").Append(string.Join(" | ", options));
             }

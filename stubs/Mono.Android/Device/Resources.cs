@@ -97,7 +97,7 @@ namespace Android.Device
         {
             var n = Name(id, "array");
             return values.TryGetValue(n, out var v) && v is string[] items
-                ? items.Select(i => i.StartsWith("@") ? Value("string", IdOf(i)) : Unescape(i)).ToArray()
+                ? items.Select(Text).ToArray()
                 : throw new NotFound("No value for array/" + n.Name + " in Resources/values");
         }
 
@@ -108,6 +108,9 @@ namespace Android.Device
             return n.Kind == "color" ? new ColorDrawable(Color.ParseColor(Value("color", id))) { Name = n.Name } : new Drawable { Name = n.Name };
         }
 
-        public static string Unescape(string s) => s.Replace("\\n", "\n").Replace("\\'", "'").Replace("\\\"", "\"");
+        /// <summary>Text as a layout or an array item gives it: a @string reference, or literal text.</summary>
+        public string Text(string s) => s.StartsWith("@") ? Value("string", IdOf(s)) : Unescape(s);
+
+        static string Unescape(string s) => s.Replace("\\n", "\n").Replace("\\'", "'").Replace("\\\"", "\"");
     }
 }

@@ -58,8 +58,7 @@ namespace Android.Runtime
                 var a = ps.Select((p, i) => ToManaged(i < args.Length ? args[i] : null, p.ParameterType)).ToArray();
                 return method.Invoke(peer, BindingFlags.DoNotWrapExceptions, null, a, null);
             }
-            string cls;
-            lock (gate) cls = (Find(target) as Rec)?.Class;
+            string cls = ClassOf(target);
             return cls == null ? null : Dispatch(target, Lookup(cls, name, signature, false), args);
         }
 
@@ -89,7 +88,7 @@ namespace Android.Runtime
             }
         }
 
-        internal static string ClassName(IntPtr cls) { lock (gate) return (Find(cls) as Rec)?.Value as string; }
+        internal static string ClassName(IntPtr cls) => ValueOf(cls) as string;
 
         internal static string ClassOf(IntPtr obj) { lock (gate) return (Find(obj) as Rec)?.Class; }
 
@@ -128,8 +127,7 @@ namespace Android.Runtime
 
         internal static unsafe object Invoke(IntPtr self, IntPtr methodId, JValue* args, int count)
         {
-            Member m;
-            lock (gate) m = (Member)Find(methodId);
+            var m = MemberOf(methodId);
             var a = new object[m.Params.Length];
             for (int i = 0; i < a.Length; i++) {
                 var v = i < count ? args[i] : default;
@@ -145,12 +143,13 @@ namespace Android.Runtime
             return Run(self, m, a);
         }
 
-        internal static int ParamCount(IntPtr methodId) { lock (gate) return ((Member)Find(methodId)).Params.Length; }
+        internal static int ParamCount(IntPtr methodId) => MemberOf(methodId).Params.Length;
+
+        static Member MemberOf(IntPtr id) { lock (gate) return (Member)Find(id); }
 
         static object Dispatch(IntPtr self, IntPtr methodId, object[] args)
         {
-            Member m;
-            lock (gate) m = (Member)Find(methodId);
+            var m = MemberOf(methodId);
             var a = new object[m.Params.Length];
             for (int i = 0; i < a.Length; i++) {
                 var v = i < args.Length ? args[i] : null;
@@ -178,7 +177,7 @@ namespace Android.Runtime
             if (a.Length == 0 && m.Ret != "V" && prefix > 0 && n.Length > prefix)
                 return FieldValue(owner, Bean(n.Substring(prefix)), m.Ret);
             if (a.Length == 1 && m.Ret == "V" && n.StartsWith("set") && n.Length > 3) {
-                lock (gate) if (Find(owner) is Rec r) r.Fields[Bean(n.Substring(3))] = a[0];
+                SetField(owner, Bean(n.Substring(3)), a[0]);
                 return null;
             }
             if (m.Ret[0] == 'L' || m.Ret[0] == '[')
@@ -190,17 +189,14 @@ namespace Android.Runtime
 
         internal static object FieldValue(IntPtr obj, IntPtr fieldId)
         {
-            Member m;
-            lock (gate) m = (Member)Find(fieldId);
+            var m = MemberOf(fieldId);
             return FieldValue(m.Static ? FindClass(m.Class) : obj, m.Name, m.Sig);
         }
 
         internal static void SetFieldValue(IntPtr obj, IntPtr fieldId, object value)
         {
-            Member m;
-            lock (gate) m = (Member)Find(fieldId);
-            var owner = m.Static ? FindClass(m.Class) : obj;
-            lock (gate) if (Find(owner) is Rec r) r.Fields[m.Name] = value;
+            var m = MemberOf(fieldId);
+            SetField(m.Static ? FindClass(m.Class) : obj, m.Name, value);
         }
 
         // An unset field of a class type gets a record of that class, kept from then on.
