@@ -1,9 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Text.RegularExpressions;
 using Android.Device;
-using Microsoft.AspNetCore.Builder;
 using Xunit;
 
 // The app and its device keep static state (the UI thread's device, GlobalInfo, DependFactory).
@@ -12,8 +10,8 @@ using Xunit;
 namespace App.Tests
 {
     /// <summary>
-    /// A fresh stand-in server (sample seed, its console kept for SMS codes) and a fresh device data
-    /// folder per test; the app is pointed at the server through CYDEVEX_URL, as the launcher does.
+    /// A fresh stand-in server (see TestServer) and a fresh device data folder per test; the app is
+    /// pointed at the server through CYDEVEX_URL, as the launcher does.
     /// </summary>
     public sealed class Phone : IDisposable
     {
@@ -24,17 +22,14 @@ namespace App.Tests
         public static int Rows(string screen, string list) =>
             int.Parse(screen.Split('\n').First(l => l.Contains("ListView " + list + " (")).Split('(')[1].Split(' ')[0]);
 
-        readonly StringWriter mConsole = new StringWriter();
-        readonly WebApplication mServer;
+        readonly TestServer mServer;
         readonly string mData = Path.Combine(Path.GetTempPath(), "carrierapp-device-" + Guid.NewGuid().ToString("N"));
         Device mDevice;
 
         public Phone()
         {
-            Console.SetOut(mConsole);
-            mServer = CarrierApp.Server.Program.Build(new[] { "--urls", "http://127.0.0.1:0", "--files", Path.Combine(mData, "server") });
-            mServer.StartAsync().Wait();
-            Environment.SetEnvironmentVariable("CYDEVEX_URL", mServer.Urls.First() + "/CYDEVEX");
+            mServer = new TestServer("--files", Path.Combine(mData, "server"));
+            Environment.SetEnvironmentVariable("CYDEVEX_URL", mServer.Url);
         }
 
         /// <summary>Starts the app; with a phone, as a later run after that carrier logged in (auto-login).</summary>
@@ -58,7 +53,7 @@ namespace App.Tests
             return screen;
         }
 
-        public string LastCode(string phone) => Regex.Matches(mConsole.ToString(), "SMS " + phone + @" (\d{6})").Last().Groups[1].Value;
+        public string LastCode(string phone) => mServer.LastCode(phone);
 
         /// <summary>A 64x48 picture file to pick.</summary>
         public string Picture()
@@ -71,7 +66,7 @@ namespace App.Tests
 
         public void Dispose()
         {
-            mServer.StopAsync().Wait();
+            mServer.Dispose();
             try { Directory.Delete(mData, true); } catch (IOException) { }
         }
     }

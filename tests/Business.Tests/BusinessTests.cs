@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using VELLERIO.Core.Domain;
 using VelleRio.Application;
 using Xunit;
+using static Business.Tests.ServerFixture;
 
 namespace Business.Tests
 {
@@ -22,11 +23,6 @@ namespace Business.Tests
         public BusinessTests(ServerFixture server)
         {
             mServer = server;
-        }
-
-        static async Task<string> Refused(Func<Task> call)
-        {
-            return (await Assert.ThrowsAnyAsync<Exception>(call)).Message;
         }
 
         [Fact]

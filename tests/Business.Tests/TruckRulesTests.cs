@@ -1,10 +1,10 @@
-using System;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using VELLERIO.Core.Domain;
 using VelleRio.Application;
 using Xunit;
+using static Business.Tests.ServerFixture;
 
 namespace Business.Tests
 {
@@ -53,11 +53,6 @@ namespace Business.Tests
             Assert.Equal("正在认证中，请勿重复提交", await Refused(() => mCars.ApproveCarAsync(id, null, null, null, null)));
             Assert.Equal("已通过认证，请勿重复提交", await Refused(() => mCars.ApproveCarAsync("CAR001", null, null, null, null)));
             Assert.Equal("不存在该车辆", await Refused(() => mCars.ApproveCarAsync("NOCAR", null, null, null, null)));
-        }
-
-        static async Task<string> Refused(Func<Task> call)
-        {
-            return (await Assert.ThrowsAnyAsync<Exception>(call)).Message;
         }
     }
 }
