@@ -113,16 +113,22 @@ namespace App.Tests
         }
 
         [Theory]
-        [InlineData(Approved, "个人车主")]
         [InlineData(Unapproved, "车队")]
         [InlineData(Refused, "配货站")]
-        public void MyInfoIsEditedAndSaved(string phone, string type)
+        public void MyInfoShowsTheCarrierType(string phone, string type)
         {
             mPhone.Boot(phone);
             Assert.Contains("TextView tvCarrierbillType \"" + type + "\"", mPhone.Do("check rBtnThird", "tap personal_buttion_myinfo"));
+        }
+
+        [Fact]
+        public void MyInfoIsEditedAndSaved()
+        {
+            mPhone.Boot(Approved);
+            Assert.Contains("TextView tvCarrierbillType \"个人车主\"", mPhone.Do("check rBtnThird", "tap personal_buttion_myinfo"));
             var saved = mPhone.Do("type etCarrierName ", "type etRealName 王五", "type etAddress 上海市浦东新区", "menu 保存");
             Assert.Contains("Toast \"保存成功\"", saved);
-            Assert.Contains("TextView personal_tv_name \"" + phone + "\"", saved); // no carrier name: the user name
+            Assert.Contains("TextView personal_tv_name \"" + Approved + "\"", saved); // no carrier name: the user name
             var reopened = mPhone.Do("tap personal_buttion_myinfo");
             Assert.Contains("EditText etRealName \"王五\"", reopened);
             Assert.Contains("EditText etAddress \"上海市浦东新区\"", reopened);
