@@ -77,7 +77,15 @@ namespace CapacityCloudPlatformApp
 		protected async void Init()
 		{
 			var application = new CarApplication();
-			Cars  = await application.GetMyCarsAsync(CYDEBEX.XInfrastructure.Configuration.GlobalInfo.UserID);
+			try
+			{
+				Cars  = await application.GetMyCarsAsync(CYDEBEX.XInfrastructure.Configuration.GlobalInfo.UserID);
+			}
+			catch (Exception ex)
+			{
+				Alert(ex.Message);
+				return;
+			}
 			// Placeholder row at position 0 that acts as the hint text; it shifts every real car
 			// one position down.
 			Cars.Insert(0, new Car() { CarCode = "∨车牌号", CarLength = "∨车长" });

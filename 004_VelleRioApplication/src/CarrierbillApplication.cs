@@ -35,11 +35,16 @@ namespace VelleRio.Application
         {
             return Run(() =>
             {
-                // A zero or negative bid faults the task with a message shown to the user; the
-                // unit and remarks are not checked.
+                // A zero or negative bid, or no car (the picker's placeholder row has no id),
+                // faults the task with a message shown to the user; the unit and remarks are not
+                // checked.
                 if (price <= 0)
                 {
                     throw new ArgumentException("请输入正确的报价");
+                }
+                if (string.IsNullOrEmpty(carid))
+                {
+                    throw new ArgumentException("请选择车辆");
                 }
 
                 // The carid parameter is stored as CarCode, so callers must pass the value the

@@ -74,7 +74,8 @@ namespace App.Tests
             var bid = mPhone.Do("tap btn_account_login_btn");
             Assert.Contains("Spinner sp_car = 0 \"∨车牌号\" of ∨车牌号 | 粤A12345 | 粤B67890", bid);
             Assert.Contains("AppMsg alert \"请输入正确的报价\"", mPhone.Do("type et_price 0", "tap btn_price"));
-            var done = mPhone.Do("type et_price 1200", "select sp_car 1", "select sp_dw 1", "type et_remarks 尽快", "tap btn_price");
+            Assert.Contains("AppMsg alert \"请选择车辆\"", mPhone.Do("type et_price 1200", "tap btn_price"));
+            var done = mPhone.Do("select sp_car 1", "select sp_dw 1", "type et_remarks 尽快", "tap btn_price");
             Assert.Contains("Toast \"报价成功\"", done);
             Assert.Contains("TextView tv_grad_price \"1200元/吨\"", done);
             Assert.Contains("TextView tv_grad_remarks \"尽快\"", done);
