@@ -52,6 +52,9 @@ namespace CapacityCloudPlatformApp
 
             mGlCityStart.OnCanceled += (e, s) =>
             {
+                mEtStart.Text = mStartCity != null
+                    ? string.Format("{0}-{1}", mStartProvince, mStartCity)
+                    : (mStartProvince ?? string.Empty);
                 mGlCityStart.Visibility = ViewStates.Gone;
             };
             mGlCityStart.OnOk += (e, s) =>
@@ -96,6 +99,9 @@ namespace CapacityCloudPlatformApp
             };
             mGlCityEnd.OnCanceled += (e, s) =>
             {
+                mEtEnd.Text = mEndCity != null
+                    ? string.Format("{0}-{1}", mEndProvince, mEndCity)
+                    : (mEndProvince ?? string.Empty);
                 mGlCityEnd.Visibility = ViewStates.Gone;
             };
             mGlCityEnd.OnOk += (e, s) =>

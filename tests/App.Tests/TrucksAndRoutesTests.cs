@@ -132,7 +132,9 @@ namespace App.Tests
             Assert.Contains("Button \"广州\"", cities);
             Assert.DoesNotContain("Button \"北京\"", cities);
             Assert.Contains("Button \"北京\"", mPhone.Do("tap 返回"));
-            Assert.DoesNotContain("ChooseCityFlow", mPhone.Do("tap 返回"));
+            var closed = mPhone.Do("tap 返回");
+            Assert.DoesNotContain("ChooseCityFlow", closed);
+            Assert.Contains("EditText et_start \"\"", closed);
 
             // A province without a city list stays on the provinces; a city left by going back is dropped when
             // another province is then chosen.
