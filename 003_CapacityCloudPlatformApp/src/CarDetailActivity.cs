@@ -240,11 +240,11 @@ namespace CapacityCloudPlatformApp
         /// </summary>
         protected async void Save()
         {
+            var progerssDia = new ProgressDialog(this);
             try
             {
                 var app = new CarApplication();
 
-                var progerssDia = new ProgressDialog(this);
                 progerssDia.SetTitle("附件上传");
                 progerssDia.SetProgressStyle(ProgressDialogStyle.Spinner);
                 progerssDia.SetCancelable(false);
@@ -257,14 +257,15 @@ namespace CapacityCloudPlatformApp
                     this.mDrivingPath, this.mCarPath, this.mCardPath, this.mDriverPath);
                 Toast.MakeText(this, "保存成功", ToastLength.Short).Show();
 
-                // On failure the dialog is never dismissed and cannot be cancelled, so it stays
-                // over the screen behind the alert.
+                // On failure the dialog cannot be cancelled, so it is dismissed in the catch
+                // before the alert.
                 progerssDia.Dismiss();
 
                 this.Finish();
             }
             catch (Exception e)
             {
+                progerssDia.Dismiss();
                 this.Alert(e.Message);
             }
         }
@@ -274,10 +275,10 @@ namespace CapacityCloudPlatformApp
         /// </summary>
         protected async void Approve()
         {
+            var progerssDia = new ProgressDialog(this);
             try
             {
                 var app = new CarApplication();
-                var progerssDia = new ProgressDialog(this);
                 progerssDia.SetTitle("附件上传");
                 progerssDia.SetProgressStyle(ProgressDialogStyle.Spinner);
                 progerssDia.SetCancelable(false);
@@ -287,13 +288,14 @@ namespace CapacityCloudPlatformApp
                 // approval request.
                 await app.ApproveCarAsync(this.CarID, this.mDrivingPath, this.mCarPath, this.mCardPath, this.mDriverPath);
                 Toast.MakeText(this, "已提交认证", ToastLength.Short).Show();
-                // Same as Save: a failure leaves the non-cancelable dialog showing.
+                // Same as Save: on failure the non-cancelable dialog is dismissed in the catch.
                 progerssDia.Dismiss();
 
                 this.Finish();
             }
             catch (Exception e)
             {
+                progerssDia.Dismiss();
                 this.Alert(e.Message);
             }
         }
