@@ -38,17 +38,27 @@ namespace CapacityCloudPlatformApp.Fragments
 
 		private string mCarrierbillID;
 
+		public CarrierbillFragment()
+		{
+		}
+
 		/// <summary>
-		/// The bill id is held in a field and read by Init when the view is created.
+		/// The bill id is held in a field and in the arguments, which a recreated fragment reads
+		/// it back from, and read by Init when the view is created.
 		/// </summary>
 		public CarrierbillFragment(string carrierbillid)
 		{
 			this.mCarrierbillID = carrierbillid;
+			var args = new Android.OS.Bundle();
+			args.PutString("carrierbillid", carrierbillid);
+			this.Arguments = args;
 		}
 
 		public override void OnCreate(Android.OS.Bundle savedInstanceState)
 		{
 			base.OnCreate(savedInstanceState);
+			if (this.Arguments != null)
+				this.mCarrierbillID = this.Arguments.GetString("carrierbillid");
 
 			// Create your fragment here
 		}

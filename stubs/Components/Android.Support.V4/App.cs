@@ -14,6 +14,8 @@ namespace Android.Support.V4.App
 
         public View View { get; internal set; }
 
+        public Bundle Arguments { get; set; }
+
         public virtual void OnCreate(Bundle savedInstanceState) { }
 
         public virtual View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState) => null;
