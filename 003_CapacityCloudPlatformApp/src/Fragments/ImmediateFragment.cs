@@ -164,6 +164,8 @@ namespace CapacityCloudPlatformApp.Fragments
                     {
                         // The current item count is passed as the offset. With 20 orders shown,
                         // the next request starts at item 20.
+                        var requestList = mCarrierbills;
+                        int requestOffset = mCarrierbills.Count;
                         IList<Carrierbill> moreCarrierbill = await mCarrierbillApl.GetCarriersAsync(
                             IsFollowCarrierbill,
                         mState,
@@ -174,6 +176,11 @@ namespace CapacityCloudPlatformApp.Fragments
                         mEndCity,
                         mCarLength,
                         mCarrierbills.Count);
+
+                        // A page fetched for a list that has since been replaced or extended no
+                        // longer matches its offset, so it is dropped.
+                        if (!ReferenceEquals(requestList, mCarrierbills) || requestOffset != mCarrierbills.Count)
+                            return;
 
                         foreach (var carrier in moreCarrierbill)
                             mCarrierbills.Add(carrier);
