@@ -45,11 +45,22 @@ namespace CapacityCloudPlatformApp.Fragments
         {
             
             mCarrierbillID = carrierbillid;
+            Arguments = new Android.OS.Bundle();
+            Arguments.PutString("carrierbillid", carrierbillid);
+        }
+
+        public MyCarrierbillCostFragment()
+            : base()
+        {
         }
 
         public override void OnCreate(Android.OS.Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
+            if (Arguments != null)
+            {
+                mCarrierbillID = Arguments.GetString("carrierbillid");
+            }
 
 
         }
@@ -58,16 +69,26 @@ namespace CapacityCloudPlatformApp.Fragments
         {
                 var view = inflater.Inflate(Resource.Layout.fragment_mycarrierbitllcost, null);
                 mCostLv = view.FindViewById<PullToRefresharp.Android.Widget.ListView>(Resource.Id.mycarrierbillcost_lv);
-                // The refresh handler has no try/catch, so a failed load leaves the spinner
-                // running because OnRefreshCompleted is never reached.
+                // The refresh handler catches a failed load and always completes the spinner.
                 mCostLv.RefreshActivated += async (e, s) =>
                 {
-                    CarrierbillApplication cApp = new CarrierbillApplication();
+                    try
+                    {
+                        CarrierbillApplication cApp = new CarrierbillApplication();
                         mCosts = await cApp.GetCarrierbillCost(mCarrierbillID);
                         // Notify only after mCosts has been reassigned; the adapter reads mCosts
                         // through the ItemCount closure, so the new count shows up only then.
                         mAdapter.NotifyDataSetChanged();
-                        mCostLv.OnRefreshCompleted();                };
+                    }
+                    catch (System.Exception)
+                    {
+                        Toast.MakeText(this.Activity, "系统内部错误", ToastLength.Short).Show();
+                    }
+                    finally
+                    {
+                        mCostLv.OnRefreshCompleted();
+                    }
+                };
 
                 mCostLv.Adapter = mAdapter = new SimpleBaseAdapter()
                 {
