@@ -234,7 +234,7 @@ namespace CapacityCloudPlatformApp.Fragments
             }
         }
 
-        public override void OnActivityResult(int requestCode, Android.App.Result resultCode, Intent data)
+        public async override void OnActivityResult(int requestCode, Android.App.Result resultCode, Intent data)
         {
             if (requestCode == 1 && resultCode == Android.App.Result.Ok)
             {
@@ -288,8 +288,16 @@ namespace CapacityCloudPlatformApp.Fragments
                     ImageHelper.Recycle(mIvHead);
                     mIvHead.SetImageBitmap(bmp);
                     CarrierApplication appCarrier = new CarrierApplication();
-                    // Not awaited, so upload errors never reach this method.
-                    appCarrier.ChangeHead(GlobalInfo.UserID, mTakePicPath);
+                    // Upload errors are shown in an alert, and the server avatar is loaded again on the next resume.
+                    try
+                    {
+                        await appCarrier.ChangeHead(GlobalInfo.UserID, mTakePicPath);
+                    }
+                    catch (Exception ex)
+                    {
+                        mIsSet = false;
+                        ((BaseActivity)this.Activity).Alert(ex.Message);
+                    }
                 }
                 bmp = null;
                 // Reset so the next result doesn't reuse this path.
