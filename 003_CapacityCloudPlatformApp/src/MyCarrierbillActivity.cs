@@ -29,6 +29,7 @@ namespace CapacityCloudPlatformApp
         int mLastItemIndex;
         ProgressBar mPbLoadmore;
         TextView mTvLoadmore;
+        bool mIsLoadingMore;
         protected override void OnCreate(Bundle bundle)
         {
             HideIconAndShowUp();
@@ -103,9 +104,10 @@ namespace CapacityCloudPlatformApp
                 // a short list that fits on screen from paging.
                 if (mFirstChild != null && mFirstChild.Top < 0
                     && s.ScrollState == Android.Widget.ScrollState.Idle
-                    && mLastItemIndex >= mAdapter.Count)
+                    && mLastItemIndex >= mAdapter.Count && !mIsLoadingMore)
                 {
                     CarrierbillApplication mApplication = new CarrierbillApplication();
+                    mIsLoadingMore = true;
                     try
                     {
                         IList<Carrierbill> ass = await mApplication.GetCurrentCarriersAsync(GlobalInfo.UserID, IsAll, mAdapter.Count, 10);
@@ -125,6 +127,10 @@ namespace CapacityCloudPlatformApp
                     catch (Exception ex)
                     {
                         this.Alert(ex.Message);
+                    }
+                    finally
+                    {
+                        mIsLoadingMore = false;
                     }
                 }
             };
