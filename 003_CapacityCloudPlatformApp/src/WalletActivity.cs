@@ -116,27 +116,36 @@ namespace CapacityCloudPlatformApp
 
             mWalletLv.RefreshActivated += async delegate
             {
-                var app = new WalletApplication();
-                // Pull-to-refresh drops all appended pages and starts again from offset 0.
-                mWallets = await app.GetWalletList(IntegralID,0, 10);
-
-                if (mWallets.Count < 10)
+                try
                 {
-                    mPbLoadmore.Visibility = ViewStates.Gone;
-                    mTvLoadmore.Text = "加载完毕";
-                }
-                else
-                {
-                    // A refresh returning a full page turns the spinner back on, in case an
-                    // earlier load had switched it off as finished.
-                    mPbLoadmore.Visibility = ViewStates.Visible;
-                    mTvLoadmore.Text = "正在加载";
-                }
+                    var app = new WalletApplication();
+                    // Pull-to-refresh drops all appended pages and starts again from offset 0.
+                    mWallets = await app.GetWalletList(IntegralID,0, 10);
 
-                mAdapter.NotifyDataSetChanged(); 
-                // This ends the pull-to-refresh animation. It is reached only if the fetch above
-                // does not throw.
-                mWalletLv.OnRefreshCompleted();
+                    if (mWallets.Count < 10)
+                    {
+                        mPbLoadmore.Visibility = ViewStates.Gone;
+                        mTvLoadmore.Text = "加载完毕";
+                    }
+                    else
+                    {
+                        // A refresh returning a full page turns the spinner back on, in case an
+                        // earlier load had switched it off as finished.
+                        mPbLoadmore.Visibility = ViewStates.Visible;
+                        mTvLoadmore.Text = "正在加载";
+                    }
+
+                    mAdapter.NotifyDataSetChanged(); 
+                }
+                catch (Exception ex)
+                {
+                    Alert(ex.Message);
+                }
+                finally
+                {
+                    // This ends the pull-to-refresh animation, also when the fetch above throws.
+                    mWalletLv.OnRefreshCompleted();
+                }
             };
 
             mWalletLv.Scroll += (e, s) =>
@@ -156,26 +165,33 @@ namespace CapacityCloudPlatformApp
                     if (mLastItemIndex >= mAdapter.Count - 1)
                     {
                         //加载更多
-                        var app = new WalletApplication();
-                        // The offset is the number of records already held, so the next page
-                        // follows on. For example, after 20 records it asks for records 20 to 29.
-                        var wallets = await app.GetWalletList(IntegralID,mAdapter.Count, 10);
-                        foreach (var wallet in wallets)
+                        try
                         {
-                            mWallets.Add(wallet);
-                            
-                        }
+                            var app = new WalletApplication();
+                            // The offset is the number of records already held, so the next page
+                            // follows on. For example, after 20 records it asks for records 20 to 29.
+                            var wallets = await app.GetWalletList(IntegralID,mAdapter.Count, 10);
+                            foreach (var wallet in wallets)
+                            {
+                                mWallets.Add(wallet);
+                                
+                            }
 
-                        // A short page means the server has nothing further, so the spinner is
-                        // hidden and "加载完毕" is shown. Later idle scrolls still ask again at the
-                        // new offset.
-                        if (wallets.Count < 10)
+                            // A short page means the server has nothing further, so the spinner is
+                            // hidden and "加载完毕" is shown. Later idle scrolls still ask again at the
+                            // new offset.
+                            if (wallets.Count < 10)
+                            {
+                                mPbLoadmore.Visibility = ViewStates.Gone;
+                                mTvLoadmore.Text = "加载完毕";
+                            }
+
+                            mAdapter.NotifyDataSetChanged(); 
+                        }
+                        catch (Exception ex)
                         {
-                            mPbLoadmore.Visibility = ViewStates.Gone;
-                            mTvLoadmore.Text = "加载完毕";
+                            Alert(ex.Message);
                         }
-
-                        mAdapter.NotifyDataSetChanged(); 
                     }
                 }
             };
