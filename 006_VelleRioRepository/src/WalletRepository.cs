@@ -69,6 +69,10 @@ namespace VelleRio.Repository
             {
                 throw new InvalidOperationException("可用积分不够");
             }
+            if (result.Code == (int)StatusCodes.内部服务器错误)
+            {
+                throw new InvalidOperationException("系统内部错误");
+            }
         }
     }
 }
