@@ -101,10 +101,10 @@ namespace CYDEBEX.DroidHelper
             }
             finally
             {
-                if (bmp != null && !bmp.IsRecycled)
+                if (bmp != null && !bmp.IsRecycled && !bmp.Equals(newbmp))
                 {
-                    // The input bitmap is always recycled, even on success; callers must not touch
-                    // it afterwards.
+                    // The input bitmap is recycled, even on success, unless it was returned as the
+                    // result; callers must not touch it afterwards.
                     bmp.Recycle();
                     Java.Lang.JavaSystem.Gc();
                 }
