@@ -110,7 +110,11 @@ namespace CapacityCloudPlatformApp
                     mIsLoadingMore = true;
                     try
                     {
+                        var requestList = mCarrierbills;
                         IList<Carrierbill> ass = await mApplication.GetCurrentCarriersAsync(GlobalInfo.UserID, IsAll, mAdapter.Count, 10);
+                        // A page fetched for a list that a refresh has since replaced is dropped.
+                        if (!ReferenceEquals(requestList, mCarrierbills))
+                            return;
                         IList<Carrierbill> mTaskList = ass;
                         foreach (var item in mTaskList)
                         {

@@ -170,7 +170,13 @@ namespace CapacityCloudPlatformApp
                             var app = new WalletApplication();
                             // The offset is the number of records already held, so the next page
                             // follows on. For example, after 20 records it asks for records 20 to 29.
+                            var requestList = mWallets;
+                            int requestOffset = mWallets.Count;
                             var wallets = await app.GetWalletList(IntegralID,mAdapter.Count, 10);
+                            // A page fetched for a list that has since been replaced or extended no
+                            // longer matches its offset, so it is dropped.
+                            if (!ReferenceEquals(requestList, mWallets) || requestOffset != mWallets.Count)
+                                return;
                             foreach (var wallet in wallets)
                             {
                                 mWallets.Add(wallet);
