@@ -77,6 +77,10 @@ namespace VelleRio.Repository
             {
                 throw new InvalidOperationException("已通过认证，请勿重复提交");
             }
+            else if (result.Code == (int)StatusCodes.内部服务器错误)
+            {
+                throw new InvalidOperationException("系统内部错误");
+            }
         }
 
         public void EditInfo(VELLERIO.Core.Domain.Car car)
