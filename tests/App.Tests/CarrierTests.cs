@@ -8,7 +8,7 @@ using static App.Tests.Phone;
 namespace App.Tests
 {
     /// <summary>
-    /// The carrier: personal and home tabs, identity approval, my info, wallet (issue 7). Driven through the device's commands and read off its text screens, against the sample
+    /// The carrier: personal and home tabs, identity approval, my info, wallet. Driven through the device's commands and read off its text screens, against the sample
     /// seed (13800000001 = C001, approved; 13800000002 = C002, not approved; 13800000003 = C003, refused, pictures stored).
     /// </summary>
     public class CarrierTests : IDisposable

@@ -12,7 +12,7 @@ using static App.Tests.Phone;
 namespace App.Tests
 {
     /// <summary>
-    /// Orders: the order hall, bidding, my orders and their details (issue 5). Driven through the device's commands and read off its text screens, against the sample
+    /// Orders: the order hall, bidding, my orders and their details. Driven through the device's commands and read off its text screens, against the sample
     /// seed (13800000001 = C001, approved; 13800000002 = C002, not approved, no routes).
     /// </summary>
     public class OrdersTests : IDisposable

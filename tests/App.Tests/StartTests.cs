@@ -6,7 +6,7 @@ using static App.Tests.Phone;
 namespace App.Tests
 {
     /// <summary>
-    /// The app's start: intro, log in with the SMS code, auto-login (issue 4). Driven through the device's commands and read off its text screens, against the sample
+    /// The app's start: intro, log in with the SMS code, auto-login. Driven through the device's commands and read off its text screens, against the sample
     /// seed (13800000001 = C001, approved; 13800000002 = C002, not approved, no routes).
     /// </summary>
     public class StartTests : IDisposable

@@ -9,7 +9,7 @@ using static App.Tests.Phone;
 namespace App.Tests
 {
     /// <summary>
-    /// Trucks and routes (issue 6). Driven through the device's commands and read off its text screens, against the sample
+    /// Trucks and routes. Driven through the device's commands and read off its text screens, against the sample
     /// seed (13800000001 = C001, approved, CAR001 passed, CAR002 not sent; 13800000003 = C003, CAR004 refused). Changes
     /// made behind the app's back go through the application layer, which the app has pointed at the same server.
     /// </summary>

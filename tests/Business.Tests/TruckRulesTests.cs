@@ -9,7 +9,7 @@ using static Business.Tests.ServerFixture;
 namespace Business.Tests
 {
     /// <summary>
-    /// The truck rules under the truck detail screen (issue 6), through CarApplication against the stand-in server.
+    /// The truck rules under the truck detail screen, through CarApplication against the stand-in server.
     /// Each test adds its own truck for C003, so the shared server's other state does not matter.
     /// </summary>
     [Collection("server")]
