@@ -145,8 +145,8 @@ namespace GridCity
             Button btn = new Button(Context);
             btn.SetTextAppearance(Context, Resource.Style.buttonstyle);
             btn.SetBackgroundResource(Resource.Drawable.selector_button);
-            // Fixed 85dp width so buttons line up in the flowing grid; -2 is WRAP_CONTENT height.
-            btn.LayoutParameters = new LayoutParams(new ViewGroup.LayoutParams(DpToPx(85), -2));
+            // Fixed 85dp width so buttons line up in the flowing grid.
+            btn.LayoutParameters = new LayoutParams(new ViewGroup.LayoutParams(DpToPx(85), ViewGroup.LayoutParams.WrapContent));
             
             AddView(btn);
 
@@ -173,8 +173,8 @@ namespace GridCity
             btnLayout.Orientation = Android.Widget.Orientation.Horizontal;
             btnLayout.SetHorizontalGravity(Android.Views.GravityFlags.Right);
 
-            // -1 is MATCH_PARENT width so the right gravity pushes Ok and Back to the right edge.
-            LayoutParams parm = new LayoutParams(new ViewGroup.LayoutParams(-1, -2));
+            // Full width so the right gravity pushes Ok and Back to the right edge.
+            LayoutParams parm = new LayoutParams(new ViewGroup.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.WrapContent));
 
             btnLayout.LayoutParameters = parm;
 
@@ -187,7 +187,7 @@ namespace GridCity
             btnOk.SetTextAppearance(Context, Resource.Style.buttonstyle);
             btnOk.Text = "确定";
 
-            btnOk.LayoutParameters = new LayoutParams(new ViewGroup.LayoutParams(-2, -2));
+            btnOk.LayoutParameters = new LayoutParams(new ViewGroup.LayoutParams(ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent));
 
             btnOk.Click += btnOk_Click;
 
@@ -199,7 +199,7 @@ namespace GridCity
             btnBack.SetBackgroundResource(Resource.Drawable.selector_button);
             btnBack.SetTextAppearance(Context, Resource.Style.buttonstyle);
 
-            btnBack.LayoutParameters = new LayoutParams(new ViewGroup.LayoutParams(-2, -2));
+            btnBack.LayoutParameters = new LayoutParams(new ViewGroup.LayoutParams(ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent));
             btnBack.Click += btnBack_Click;
 
             btnLayout.AddView(btnOk);
