@@ -19,8 +19,7 @@ namespace CYDEBEX.DroidHelper
 
         public static void ChangeActionBarHomeUpPadding(this Activity activity, int right, int left)
         {
-            // 16908332 is the platform id android.R.id.home.
-            var home = activity.FindViewById(16908332);
+            var home = activity.FindViewById(Android.Resource.Id.Home);
             if (home != null)
             {
                 var p = (Android.Views.ViewGroup)home.Parent;
@@ -31,7 +30,7 @@ namespace CYDEBEX.DroidHelper
                 {
                     var v1 = p.GetChildAt(0);
                     var v2 = p.GetChildAt(1);
-                    var childView = (v1.Id == 16908332) ? v2 : v1;
+                    var childView = (v1.Id == Android.Resource.Id.Home) ? v2 : v1;
                     if (childView is Android.Widget.ImageView)
                     {
                         var _up = childView as Android.Widget.ImageView;
