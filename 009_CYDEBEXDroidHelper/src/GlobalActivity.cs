@@ -107,7 +107,7 @@ namespace CYDEBEX.DroidHelper
             {
                 //照相拍照返回的ResultOk和空的intent，本地assets下的图片路径不为空
                 int degree = ImageHelper.ReadPictureDegree(path);
-                bitmap = ImageHelper.DecodeFile(path, width, height).ResizeImage(width, height, (float)degree);
+                bitmap = ImageHelper.DecodeFile(path, width, height).ResizeImage(width, height, degree);
             }
             else if (intent != null && intent.Data != null)
             {
@@ -129,7 +129,7 @@ namespace CYDEBEX.DroidHelper
                     {
                         //相册
                         int degree = ImageHelper.ReadPictureDegree(url);
-                        bitmap = ImageHelper.DecodeFile(url, width, height).ResizeImage(width, height, (float)degree);
+                        bitmap = ImageHelper.DecodeFile(url, width, height).ResizeImage(width, height, degree);
                     }
                 }
             }

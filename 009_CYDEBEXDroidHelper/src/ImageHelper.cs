@@ -79,8 +79,8 @@ namespace CYDEBEX.DroidHelper
             float hPercent, wPercent;
             // Scales each axis on its own, so aspect ratio follows the target: 4000x3000 into
             // 800x800 gives 0.2 by 0.267.
-            hPercent = ((float)height / (float)bmph);
-            wPercent = ((float)width / (float)bmpw);
+            hPercent = ((float)height / bmph);
+            wPercent = ((float)width / bmpw);
             //矩阵转换
             Matrix matrix = new Matrix();
             matrix.PostScale(wPercent, hPercent);   //长宽放大缩小的比例
