@@ -111,10 +111,9 @@ namespace CYDEBEX.DroidHelper
             }
             else if (intent != null && intent.Data != null)
             {
-                Android.Content.ContentResolver cr = ContentResolver;
                 // The "_data" column gives a file path for gallery picks; other providers may
                 // return null there.
-                ICursor cursor = cr.Query(intent.Data, new string[] { "_data" }, null, null, null);
+                ICursor cursor = ContentResolver.Query(intent.Data, new string[] { "_data" }, null, null, null);
                 if (cursor != null && cursor.MoveToFirst())
                 {
                     //查询选择图片
