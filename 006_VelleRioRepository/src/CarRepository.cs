@@ -50,19 +50,19 @@ namespace VelleRio.Repository
             BaseResponse picResult = null;//上传图片暂时保存结果对象
             if (!string.IsNullOrEmpty(car.DrivingPicUrl))
             {
-                picResult = this.mNetDepend.PostFile<BaseResponse>(string.Format("{0}?carid={1}&type={2}", "/file/index", car.CarID, "驾驶证"), "file", car.DrivingPicUrl);
+                picResult = this.mNetDepend.PostFile<BaseResponse>(string.Format("{0}?carid={1}&type={2}", RestUrlConfiguration.PicBaseUrl, car.CarID, "驾驶证"), "file", car.DrivingPicUrl);
             }
             if (!string.IsNullOrEmpty(car.CarPicUrl))
             {
-                picResult = this.mNetDepend.PostFile<BaseResponse>(string.Format("{0}?carid={1}&type={2}", "/file/index", car.CarID, "车辆照片"), "file", car.CarPicUrl);
+                picResult = this.mNetDepend.PostFile<BaseResponse>(string.Format("{0}?carid={1}&type={2}", RestUrlConfiguration.PicBaseUrl, car.CarID, "车辆照片"), "file", car.CarPicUrl);
             }
             if (!string.IsNullOrEmpty(car.DriverCardPicUrl))
             {
-                picResult = this.mNetDepend.PostFile<BaseResponse>(string.Format("{0}?carid={1}&type={2}", "/file/index", car.CarID, "行驶证"), "file", car.DriverCardPicUrl);
+                picResult = this.mNetDepend.PostFile<BaseResponse>(string.Format("{0}?carid={1}&type={2}", RestUrlConfiguration.PicBaseUrl, car.CarID, "行驶证"), "file", car.DriverCardPicUrl);
             }
             if (!string.IsNullOrEmpty(car.IDCardPicUrl))
             {
-                picResult = this.mNetDepend.PostFile<BaseResponse>(string.Format("{0}?carid={1}&type={2}", "/file/index", car.CarID, "身份证"), "file", car.IDCardPicUrl);
+                picResult = this.mNetDepend.PostFile<BaseResponse>(string.Format("{0}?carid={1}&type={2}", RestUrlConfiguration.PicBaseUrl, car.CarID, "身份证"), "file", car.IDCardPicUrl);
             }
             var result = this.mNetDepend.Put<BaseResponse, EditCarRequest>(string.Format("{0}?type=2", RestUrlConfiguration.CarUrl), request);
             if (result.Code == (int)StatusCodes.不存在该车辆)
@@ -97,19 +97,19 @@ namespace VelleRio.Repository
             BaseResponse picResult = null;//上传图片暂时保存结果对象
             if (!string.IsNullOrEmpty(car.DrivingPicUrl))
             {
-                picResult = this.mNetDepend.PostFile<BaseResponse>(string.Format("{0}?carid={1}&type={2}", "/file/index", car.CarID, "驾驶证"), "file", car.DrivingPicUrl);
+                picResult = this.mNetDepend.PostFile<BaseResponse>(string.Format("{0}?carid={1}&type={2}", RestUrlConfiguration.PicBaseUrl, car.CarID, "驾驶证"), "file", car.DrivingPicUrl);
             }
             if (!string.IsNullOrEmpty(car.CarPicUrl))
             {
-                picResult = this.mNetDepend.PostFile<BaseResponse>(string.Format("{0}?carid={1}&type={2}", "/file/index", car.CarID, "车辆照片"), "file", car.CarPicUrl);
+                picResult = this.mNetDepend.PostFile<BaseResponse>(string.Format("{0}?carid={1}&type={2}", RestUrlConfiguration.PicBaseUrl, car.CarID, "车辆照片"), "file", car.CarPicUrl);
             }
             if (!string.IsNullOrEmpty(car.DriverCardPicUrl))
             {
-                picResult = this.mNetDepend.PostFile<BaseResponse>(string.Format("{0}?carid={1}&type={2}", "/file/index", car.CarID, "行驶证"), "file", car.DriverCardPicUrl);
+                picResult = this.mNetDepend.PostFile<BaseResponse>(string.Format("{0}?carid={1}&type={2}", RestUrlConfiguration.PicBaseUrl, car.CarID, "行驶证"), "file", car.DriverCardPicUrl);
             }
             if (!string.IsNullOrEmpty(car.IDCardPicUrl))
             {
-                picResult = this.mNetDepend.PostFile<BaseResponse>(string.Format("{0}?carid={1}&type={2}", "/file/index", car.CarID, "身份证"), "file", car.IDCardPicUrl);
+                picResult = this.mNetDepend.PostFile<BaseResponse>(string.Format("{0}?carid={1}&type={2}", RestUrlConfiguration.PicBaseUrl, car.CarID, "身份证"), "file", car.IDCardPicUrl);
             }
             var result = this.mNetDepend.Put<BaseResponse, EditCarRequest>(string.Format("{0}?type=1", RestUrlConfiguration.CarUrl), request);
             if (result.Code == (int)StatusCodes.不存在该车辆)

@@ -84,11 +84,11 @@ namespace VelleRio.Repository
             BaseResponse picResult = null;//上传图片暂时保存结果对象
             if (!string.IsNullOrEmpty(carrier.PhotosUrl))
             {
-                picResult = this.mNetDepend.PostFile<BaseResponse>(string.Format("{0}?carrierid={1}&type={2}", "/file/index", request.CarrierID, "个人头像"), "file", carrier.PhotosUrl);
+                picResult = this.mNetDepend.PostFile<BaseResponse>(string.Format("{0}?carrierid={1}&type={2}", RestUrlConfiguration.PicBaseUrl, request.CarrierID, "个人头像"), "file", carrier.PhotosUrl);
             }
             if (!string.IsNullOrEmpty(carrier.CardUrl))
             {
-                picResult = this.mNetDepend.PostFile<BaseResponse>(string.Format("{0}?carrierid={1}&type={2}", "/file/index", request.CarrierID, "身份证"), "file", carrier.CardUrl);
+                picResult = this.mNetDepend.PostFile<BaseResponse>(string.Format("{0}?carrierid={1}&type={2}", RestUrlConfiguration.PicBaseUrl, request.CarrierID, "身份证"), "file", carrier.CardUrl);
             }
             var result = this.mNetDepend.Put<BaseResponse, ApproveRequest>(RestUrlConfiguration.CarrierUrl, request);
             if (result.Code == (int)StatusCodes.承运商认证中)
@@ -135,7 +135,7 @@ namespace VelleRio.Repository
 
         public void ChangeHeadPortrait(string carrierid, string headportrait)
         {
-            var picResult = this.mNetDepend.PostFile<BaseResponse>(string.Format("{0}?carrierid={1}&type={2}", "/file/index", carrierid, "头像"), "file", headportrait);
+            var picResult = this.mNetDepend.PostFile<BaseResponse>(string.Format("{0}?carrierid={1}&type={2}", RestUrlConfiguration.PicBaseUrl, carrierid, "头像"), "file", headportrait);
         }
 
         public void GetPhoneCode(string phone)

@@ -36,7 +36,7 @@ namespace VelleRio.Repository
         public IList<VELLERIO.Core.Domain.Wallet> GetWalletList(string carrierid, int page, int count)
         {
             List<Wallet> walletList = new List<Wallet>();
-            var result = this.mNetDepend.Get<WalletListResponse>("/Api/Wallet?integralid=" + carrierid + "&page=" + page + "&count=" + count);
+            var result = this.mNetDepend.Get<WalletListResponse>(RestUrlConfiguration.WalletUrl + "?integralid=" + carrierid + "&page=" + page + "&count=" + count);
             if (result.Code == (int)StatusCodes.内部服务器错误)
             {
                 throw new InvalidOperationException("系统内部错误");
