@@ -8,14 +8,13 @@ namespace CYDEBEX.XInfrastructure
         {
             // The returned delegate does nothing until invoked with a handler, which then runs
             // only if ex is a T.
-            var eDelgete = new ExcFilterDelgate(process =>
+            return new ExcFilterDelgate(process =>
             {
                 if (ex is T)
                 {
                     process.Invoke(ex);
                 }
             });
-            return eDelgete;
         }
 
         /// <summary>
@@ -23,14 +22,13 @@ namespace CYDEBEX.XInfrastructure
         /// </summary>
         public static ExcFilterDelgate With<T1, T2>(Exception ex) where T1 : Exception
         {
-            var eDelgete = new ExcFilterDelgate(process =>
+            return new ExcFilterDelgate(process =>
             {
                 if (ex is T1 || ex is T2)
                 {
                     process.Invoke(ex);
                 }
             });
-            return eDelgete;
         }
     }
 
