@@ -672,7 +672,7 @@ namespace Com.Baidu.Navisdk.UI.Widget
         [Register("com/baidu/navisdk/ui/widget/RoutePlanObserver$IJumpToDownloadListener", "", "Com.Baidu.Navisdk.UI.Widget.RoutePlanObserver/IJumpToDownloadListenerInvoker")]
         public interface IJumpToDownloadListener : IJavaObject, IDisposable
         {
-            [Register("onJumpToDownloadOfflineData", "()V", "GetOnJumpToDownloadOfflineDataHandler:Com.Baidu.Navisdk.UI.Widget.RoutePlanObserver/IJumpToDownloadListenerInvoker, CaldeRix")]
+            [Register("onJumpToDownloadOfflineData", "()V", "GetOnJumpToDownloadOfflineDataHandler:Com.Baidu.Navisdk.UI.Widget.RoutePlanObserver/IJumpToDownloadListenerInvoker, Com.Baidu")]
             void OnJumpToDownloadOfflineData();
         }
 

@@ -13,7 +13,7 @@ namespace Com.Baidu.Nplatform.Comapi.Syncclouddata
 		/// Receives a string and an int; as with every member, the JNI signature must match the
 		/// Java method exactly for the callback to bind.
 		/// </summary>
-		[global::Android.Runtime.Register ("onGetSyncDataResult", "(Ljava/lang/String;I)V", "GetOnGetSyncDataResult_Ljava_lang_String_IHandler:Com.Baidu.Nplatform.Comapi.Syncclouddata.ISyncListenerInvoker, CaldeRix")]
+		[global::Android.Runtime.Register ("onGetSyncDataResult", "(Ljava/lang/String;I)V", "GetOnGetSyncDataResult_Ljava_lang_String_IHandler:Com.Baidu.Nplatform.Comapi.Syncclouddata.ISyncListenerInvoker, Com.Baidu")]
 		void OnGetSyncDataResult (string p0, int p1);
 	}
 }

@@ -12,7 +12,7 @@ namespace Com.Baidu.Nplatform.Comapi.Streetscape.Data
 		/// <summary>
 		/// Both result values are raw ints passed through from Java without conversion.
 		/// </summary>
-		[global::Android.Runtime.Register ("onGetDataEngineRst", "(II)V", "GetOnGetDataEngineRst_IIHandler:Com.Baidu.Nplatform.Comapi.Streetscape.Data.IMapDataEngineListenerInvoker, CaldeRix")]
+		[global::Android.Runtime.Register ("onGetDataEngineRst", "(II)V", "GetOnGetDataEngineRst_IIHandler:Com.Baidu.Nplatform.Comapi.Streetscape.Data.IMapDataEngineListenerInvoker, Com.Baidu")]
 		void OnGetDataEngineRst (int p0, int p1);
 	}
 }
