@@ -6,7 +6,7 @@ namespace Com.Baidu.Navisdk.Comapi.Mapcontrol {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.baidu.navisdk.comapi.mapcontrol']/class[@name='BNMapController']"
 	public partial class BNMapController : global::Com.Baidu.Navisdk.Comapi.Base.BNLogicController {
 
-		// Method ID and handler caches for the methods of this file and BNMapController.4.cs.
+		// Method ID and handler caches for the methods of this file and BNMapController.MethodsSToZ.cs.
 		static IntPtr id_getScreenPosByGeoPos_Lcom_baidu_nplatform_comapi_basestruct_GeoPoint_;
 		static IntPtr id_getScreenShot_IIILandroid_graphics_Bitmap_;
 		static Delegate cb_getScreenShot_IIILandroid_graphics_Bitmap_;
