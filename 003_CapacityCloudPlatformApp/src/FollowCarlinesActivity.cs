@@ -71,17 +71,17 @@ namespace CapacityCloudPlatformApp
 				GetViewDelegate = (pos, vw, p) =>
 				{
 					Carline line = this.mCarlines[pos];
-					var holder = (CarListItem)null;
+					var holder = (CarlineListItem)null;
 					// A recycled row already carries its holder in Tag, which is set when the row
 					// is first inflated.
 					if (vw != null)
 					{
-						holder = (CarListItem)vw.Tag;
+						holder = (CarlineListItem)vw.Tag;
 					}
 					else
 					{
 						vw = this.LayoutInflater.Inflate(Resource.Layout.ItemCarline, null);
-						holder = new CarListItem()
+						holder = new CarlineListItem()
 						{
 							TvStart = vw.FindViewById<TextView>(Resource.Id.carline_textview_start),
 							TvEnd = vw.FindViewById<TextView>(Resource.Id.carline_textview_end),

@@ -7,7 +7,7 @@ namespace CapacityCloudPlatformApp
     /// <summary>
     /// Holds the row views for reuse, as a Java object so it can be stored as a view tag.
     /// </summary>
-    public class CarListItem : Object
+    public class CarlineListItem : Object
     {
         public TextView TvStart;
 
