@@ -75,17 +75,17 @@ namespace CapacityCloudPlatformApp
                 GetViewDelegate = (pos, vw, p) =>
                 {
                     var c = mCars[pos];
-                    CarListImte item = null;
-                    // A recycled row already carries its CarListImte in Tag; only fresh rows are
+                    CarListItem item = null;
+                    // A recycled row already carries its CarListItem in Tag; only fresh rows are
                     // inflated and tagged.
                     if (vw != null)
                     {
-                        item = (CarListImte)vw.Tag;
+                        item = (CarListItem)vw.Tag;
                     }
                     else
                     {
                         vw = this.LayoutInflater.Inflate(Resource.Layout.Inflater_CarListItem, null);
-                        item = new CarListImte
+                        item = new CarListItem
                         {
                             TvCard = vw.FindViewById<TextView>(Resource.Id.tvCarCard),
                             TvName = vw.FindViewById<TextView>(Resource.Id.tvCarName),

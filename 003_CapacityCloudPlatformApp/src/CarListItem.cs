@@ -9,7 +9,7 @@ namespace CapacityCloudPlatformApp
     /// View holder stored in a list row's Tag so recycled rows skip FindViewById; it derives from
     /// Java.Lang.Object because View.Tag takes a Java object.
     /// </summary>
-    public class CarListImte : Java.Lang.Object
+    public class CarListItem : Java.Lang.Object
     {
         public TextView TvCard { get; set; }
         public TextView TvName { get; set; }
