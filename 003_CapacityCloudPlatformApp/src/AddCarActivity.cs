@@ -18,7 +18,7 @@ namespace CapacityCloudPlatformApp
     [Activity(Label = "添加车辆", ScreenOrientation = ScreenOrientation.Portrait, WindowSoftInputMode = Android.Views.SoftInput.StateHidden)]
     public class AddCarActivity:BaseActivity
     {
-        private EditText mEtCardCode;
+        private EditText mEtCarCode;
         private Spinner mSpCarLength;
         private Spinner mSpCarType;
         private EditText mEtDriverName;
@@ -30,7 +30,7 @@ namespace CapacityCloudPlatformApp
             HideIconAndShowUp();
         	 base.OnCreate(bundle);
              SetContentView(Resource.Layout.add_car);
-             mEtCardCode = FindViewById<EditText>(Resource.Id.car_code);
+             mEtCarCode = FindViewById<EditText>(Resource.Id.car_code);
              mSpCarLength = FindViewById<Spinner>(Resource.Id.length);
              mSpCarType = FindViewById<Spinner>(Resource.Id.type);
              mEtDriverName = FindViewById<EditText>(Resource.Id.driver_name);
@@ -65,7 +65,7 @@ namespace CapacityCloudPlatformApp
                 var app = new CarApplication();
                 // SelectedItem is read without a null check, so both spinners must have a
                 // selection when Save runs.
-                await app.AddCarAsync(GlobalInfo.UserID, mEtCardCode.Text, mSpCarLength.SelectedItem.ToString(), mSpCarType.SelectedItem.ToString(),
+                await app.AddCarAsync(GlobalInfo.UserID, mEtCarCode.Text, mSpCarLength.SelectedItem.ToString(), mSpCarType.SelectedItem.ToString(),
                 mEtDriverName.Text,mEtPhone.Text);
                 Toast.MakeText(this, "保存成功", ToastLength.Short).Show();
                 Finish();

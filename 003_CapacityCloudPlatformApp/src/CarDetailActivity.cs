@@ -36,7 +36,7 @@ namespace CapacityCloudPlatformApp
         private string CarID;
 
         #region 界面
-        private EditText mEtCardCode;
+        private EditText mEtCarCode;
 
         private Spinner mSpCarLength;
 
@@ -99,7 +99,7 @@ namespace CapacityCloudPlatformApp
             // sheet is shown.
             this.SetTheme(ActionSheetCSharp.Resource.Style.ActionSheetStyleIOS7);
 
-            this.mEtCardCode = this.FindViewById<EditText>(Resource.Id.etInCarCode);
+            this.mEtCarCode = this.FindViewById<EditText>(Resource.Id.etInCarCode);
             this.mSpCarLength = this.FindViewById<Spinner>(Resource.Id.spinInCarLength);
             this.mSpCarType = this.FindViewById<Spinner>(Resource.Id.spinInCarType);
             this.mEtDriverName = this.FindViewById<EditText>(Resource.Id.etInDriverName);
@@ -133,7 +133,7 @@ namespace CapacityCloudPlatformApp
             {
                 CarApplication app = new CarApplication();
                 var car = await app.GetCarAsync(this.CarID);
-                this.mEtCardCode.Text = car.CarCode;
+                this.mEtCarCode.Text = car.CarCode;
                 this.mEtDriverName.Text = car.DriverName;
                 this.mEtDriverPhone.Text = car.DriverPhone;
 
@@ -240,32 +240,32 @@ namespace CapacityCloudPlatformApp
         /// </summary>
         protected async void Save()
         {
-            var progerssDia = new ProgressDialog(this);
+            var progressDialog = new ProgressDialog(this);
             try
             {
                 var app = new CarApplication();
 
-                progerssDia.SetTitle("附件上传");
-                progerssDia.SetProgressStyle(ProgressDialogStyle.Spinner);
-                progerssDia.SetCancelable(false);
-                progerssDia.Show();
+                progressDialog.SetTitle("附件上传");
+                progressDialog.SetProgressStyle(ProgressDialogStyle.Spinner);
+                progressDialog.SetCancelable(false);
+                progressDialog.Show();
 
                 // SelectedItem is null if the spinner has no entries, and calling ToString on it
                 // would then throw.
-                await app.EditInfoAsync(this.CarID, this.mEtCardCode.Text, this.mSpCarLength.SelectedItem.ToString(),
+                await app.EditInfoAsync(this.CarID, this.mEtCarCode.Text, this.mSpCarLength.SelectedItem.ToString(),
                     this.mSpCarType.SelectedItem.ToString(), this.mEtDriverName.Text, this.mEtDriverPhone.Text,
                     this.mDrivingPath, this.mCarPath, this.mCardPath, this.mDriverPath);
                 Toast.MakeText(this, "保存成功", ToastLength.Short).Show();
 
                 // On failure the dialog cannot be cancelled, so it is dismissed in the catch
                 // before the alert.
-                progerssDia.Dismiss();
+                progressDialog.Dismiss();
 
                 this.Finish();
             }
             catch (Exception e)
             {
-                progerssDia.Dismiss();
+                progressDialog.Dismiss();
                 this.Alert(e.Message);
             }
         }
@@ -275,27 +275,27 @@ namespace CapacityCloudPlatformApp
         /// </summary>
         protected async void Approve()
         {
-            var progerssDia = new ProgressDialog(this);
+            var progressDialog = new ProgressDialog(this);
             try
             {
                 var app = new CarApplication();
-                progerssDia.SetTitle("附件上传");
-                progerssDia.SetProgressStyle(ProgressDialogStyle.Spinner);
-                progerssDia.SetCancelable(false);
-                progerssDia.Show();
+                progressDialog.SetTitle("附件上传");
+                progressDialog.SetProgressStyle(ProgressDialogStyle.Spinner);
+                progressDialog.SetCancelable(false);
+                progressDialog.Show();
 
                 // Only the photo paths are sent; field edits not yet saved are not part of the
                 // approval request.
                 await app.ApproveCarAsync(this.CarID, this.mDrivingPath, this.mCarPath, this.mCardPath, this.mDriverPath);
                 Toast.MakeText(this, "已提交认证", ToastLength.Short).Show();
                 // Same as Save: on failure the non-cancelable dialog is dismissed in the catch.
-                progerssDia.Dismiss();
+                progressDialog.Dismiss();
 
                 this.Finish();
             }
             catch (Exception e)
             {
-                progerssDia.Dismiss();
+                progressDialog.Dismiss();
                 this.Alert(e.Message);
             }
         }

@@ -21,7 +21,7 @@ namespace CapacityCloudPlatformApp
     )]
     public class MyCarrierbillActivity : BaseActivity
     {
-        IMenuItem mMenu;
+        IMenuItem mMenuItem;
         bool IsAll;
         PullToRefresharp.Android.Widget.ListView mCarrierbillLv;
         IList<Carrierbill> mCarrierbills = new List<Carrierbill>();
@@ -243,8 +243,8 @@ namespace CapacityCloudPlatformApp
         /// </summary>
         public override bool OnCreateOptionsMenu(IMenu menu)
         {
-            mMenu = menu.Add(0, 0, 0, "在运");
-            mMenu.SetShowAsAction(ShowAsAction.Always | ShowAsAction.WithText);
+            mMenuItem = menu.Add(0, 0, 0, "在运");
+            mMenuItem.SetShowAsAction(ShowAsAction.Always | ShowAsAction.WithText);
             return base.OnCreateOptionsMenu(menu);
         }
 
@@ -257,13 +257,13 @@ namespace CapacityCloudPlatformApp
                     // it reads 在运, and the reverse. Each switch reloads from the first page.
                     if (IsAll)
                     {
-                        mMenu.SetTitle("在运");
+                        mMenuItem.SetTitle("在运");
                         IsAll = false;
                         RefreshData();
                     }
                     else
                     {
-                        mMenu.SetTitle("全部");
+                        mMenuItem.SetTitle("全部");
                         IsAll = true;
                         RefreshData();
                     }

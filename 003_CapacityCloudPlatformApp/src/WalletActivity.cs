@@ -72,11 +72,11 @@ namespace CapacityCloudPlatformApp
                                     // After a withdrawal the balances and the first page are
                                     // fetched again. IntegralID is taken from the fresh carrier
                                     // record.
-                                    var sf = await app.GetCarrier(GlobalInfo.UserID);
-                                    IntegralID = sf.IntegralID;
-                                    mTvWalletCount.Text = string.Format("{0}（{1}元）", sf.Current, sf.CurrentRMB);
-                                    mTvWalletTotal.Text = sf.Total.ToString();
-                                    mTvWalletLast.Text = sf.PayTotal.ToString();
+                                    var walletInfo = await app.GetCarrier(GlobalInfo.UserID);
+                                    IntegralID = walletInfo.IntegralID;
+                                    mTvWalletCount.Text = string.Format("{0}（{1}元）", walletInfo.Current, walletInfo.CurrentRMB);
+                                    mTvWalletTotal.Text = walletInfo.Total.ToString();
+                                    mTvWalletLast.Text = walletInfo.PayTotal.ToString();
 
                                     // Only the first page is kept, so earlier scrolled pages are
                                     // discarded.
@@ -258,14 +258,14 @@ namespace CapacityCloudPlatformApp
             try
             {
                 var app = new WalletApplication();
-                var sf = await app.GetCarrier(GlobalInfo.UserID);
+                var walletInfo = await app.GetCarrier(GlobalInfo.UserID);
                 // IntegralID is set only here and after a withdrawal. Refresh and load-more use
                 // whatever value was last stored.
-                IntegralID = sf.IntegralID;
+                IntegralID = walletInfo.IntegralID;
                 // Shows the current points followed by their yuan value in brackets.
-                mTvWalletCount.Text = string.Format("{0}（{1}元）", sf.Current,sf.CurrentRMB);
-                mTvWalletTotal.Text = sf.Total.ToString();
-                mTvWalletLast.Text = sf.PayTotal.ToString();
+                mTvWalletCount.Text = string.Format("{0}（{1}元）", walletInfo.Current,walletInfo.CurrentRMB);
+                mTvWalletTotal.Text = walletInfo.Total.ToString();
+                mTvWalletLast.Text = walletInfo.PayTotal.ToString();
 
                 // Each resume reloads from offset 0 and replaces any pages already loaded.
                 mWallets = await app.GetWalletList(IntegralID,0, 10);
