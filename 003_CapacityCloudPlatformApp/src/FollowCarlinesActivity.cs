@@ -46,11 +46,9 @@ namespace CapacityCloudPlatformApp
 				try
 				{
 					var application = new CarlineApplication();
-					var result = await application.GetMyCarlinesAsync(GlobalInfo.UserID);
-
 					// The list is replaced rather than changed in place; the adapter reads
 					// mCarlines through its delegates on every call, so notifying is enough.
-					mCarlines = result;
+					mCarlines = await application.GetMyCarlinesAsync(GlobalInfo.UserID);
 					mAdapter.NotifyDataSetChanged();
 				}
 				catch (System.Exception ex)
@@ -119,9 +117,7 @@ namespace CapacityCloudPlatformApp
 			try
 			{
 				var application = new CarlineApplication();
-				var result = await application.GetMyCarlinesAsync(GlobalInfo.UserID);
-
-				mCarlines = result;
+				mCarlines = await application.GetMyCarlinesAsync(GlobalInfo.UserID);
 				mAdapter.NotifyDataSetChanged();
 			}
 			catch (System.Exception ex)
@@ -180,9 +176,7 @@ namespace CapacityCloudPlatformApp
 
 				// After the delete, the list is reloaded from the server rather than trimmed
 				// locally.
-				var result = await app.GetMyCarlinesAsync(GlobalInfo.UserID);
-
-				mCarlines = result;
+				mCarlines = await app.GetMyCarlinesAsync(GlobalInfo.UserID);
 				mAdapter.NotifyDataSetChanged();
 			}
 			catch (System.Exception ex)

@@ -111,17 +111,16 @@ namespace CapacityCloudPlatformApp
                     try
                     {
                         var requestList = mCarrierbills;
-                        IList<Carrierbill> ass = await mApplication.GetCurrentCarriersAsync(GlobalInfo.UserID, IsAll, mAdapter.Count, 10);
+                        IList<Carrierbill> page = await mApplication.GetCurrentCarriersAsync(GlobalInfo.UserID, IsAll, mAdapter.Count, 10);
                         // A page fetched for a list that a refresh has since replaced is dropped.
                         if (!ReferenceEquals(requestList, mCarrierbills))
                             return;
-                        IList<Carrierbill> mTaskList = ass;
-                        foreach (var item in mTaskList)
+                        foreach (var item in page)
                         {
                             mCarrierbills.Add(item);
                         }
                         // Unlike a refresh, a full page here leaves the footer unchanged.
-                        if (mTaskList.Count < 10)
+                        if (page.Count < 10)
                         {
                             mPbLoadmore.Visibility = ViewStates.Gone;
                             mTvLoadmore.Text = "加载完毕";

@@ -54,8 +54,7 @@ namespace CapacityCloudPlatformApp
                 {
                     try
                     {
-                        var cars = await mCarApl.GetMyCarsAsync(CYDEBEX.XInfrastructure.Configuration.GlobalInfo.UserID);
-                        mCars = cars;
+                        mCars = await mCarApl.GetMyCarsAsync(CYDEBEX.XInfrastructure.Configuration.GlobalInfo.UserID);
                         mAdapter.NotifyDataSetChanged();
                     }
                     catch (Exception e2)
@@ -126,8 +125,7 @@ namespace CapacityCloudPlatformApp
             base.OnResume();
             try
             {
-                var cars = await mCarApl.GetMyCarsAsync(CYDEBEX.XInfrastructure.Configuration.GlobalInfo.UserID);
-                mCars = cars;
+                mCars = await mCarApl.GetMyCarsAsync(CYDEBEX.XInfrastructure.Configuration.GlobalInfo.UserID);
                 mAdapter.NotifyDataSetChanged();
             }
             catch (Exception e2)

@@ -82,7 +82,7 @@ namespace CapacityCloudPlatformApp.Fragments
                 try
                 {
 
-                    IList<Carrierbill> c = await mCarrierbillApl.GetCarriersAsync(
+                    mCarrierbills = await mCarrierbillApl.GetCarriersAsync(
                         IsFollowCarrierbill,
                         mState,
                         GlobalInfo.UserID,
@@ -91,8 +91,6 @@ namespace CapacityCloudPlatformApp.Fragments
                         mEndProvince,
                         mEndCity,
                         mCarLength);
-                    var carri = c;
-                    mCarrierbills = carri;
                     // A first page with fewer than 10 orders means there is nothing more to load.
                     // A full page shows the footer as loading again, which undoes the finished
                     // text from an earlier filter.

@@ -112,8 +112,7 @@ namespace CapacityCloudPlatformApp.Fragments
             {
                 // Everything below uses the awaited entity; a failed fetch shows its message in an
                 // alert and leaves the old labels as they are.
-                var carrier = await appCarrier.GetAsync(GlobalInfo.UserID);
-                var entity = carrier;
+                var entity = await appCarrier.GetAsync(GlobalInfo.UserID);
                 if (!string.IsNullOrEmpty(entity.HeadPortrait) && !mIsSet)
                 {
                     // Release the current bitmap before the URL loader replaces it.
