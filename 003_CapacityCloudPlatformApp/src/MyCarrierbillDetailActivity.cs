@@ -65,8 +65,8 @@ namespace CapacityCloudPlatformApp
                 var cb = await ca.GetCarrierbillAsync(mCarrierbillID, CYDEBEX.XInfrastructure.Configuration.GlobalInfo.UserID);
                 // A null coordinate becomes 0, which is the "no position" value checked before
                 // navigating.
-                this.LocateX = (Double)cb.LocateX.GetValueOrDefault(0);
-                this.LocateY = (Double)cb.LocateY.GetValueOrDefault(0);
+                this.LocateX = cb.LocateX.GetValueOrDefault(0);
+                this.LocateY = cb.LocateY.GetValueOrDefault(0);
             }
             catch (Exception)
             {
