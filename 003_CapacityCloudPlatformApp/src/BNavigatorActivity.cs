@@ -38,12 +38,12 @@ namespace CapacityCloudPlatformApp
                 },
                 OnPageJumpDelegate = delegate(int x, Java.Lang.Object y)
                 {
-                    // Page-jump codes 1 and 2 both close this screen.
-                    if (1 == x)
+                    // The guide-end (1) and route-plan-fail (2) page jumps both close this screen.
+                    if (BNavigatorListener.PageJumpWhenGuideEnd == x)
                     {
                         Finish();
                     }
-                    else if (2 == x)
+                    else if (BNavigatorListener.PageJumpWhenRoutePlanFail == x)
                     {
                         Finish();
                     }

@@ -600,8 +600,8 @@ namespace CapacityCloudPlatformApp.Fragments
         public override bool OnOptionsItemSelected(IMenuItem item)
         {
             int num = item.ItemId;
-            // Zero is FOLLOWCARLINES_MENU_ID, the only item this fragment adds.
-            if (num == 0)
+            // FOLLOWCARLINES_MENU_ID is the only item this fragment adds.
+            if (num == FOLLOWCARLINES_MENU_ID)
             {
                 // Switches between all orders and orders on the driver's saved routes. The title
                 // shows the mode now in effect, and the list is reloaded in that mode.
