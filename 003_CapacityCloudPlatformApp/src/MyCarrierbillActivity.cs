@@ -252,8 +252,8 @@ namespace CapacityCloudPlatformApp
             switch (item.ItemId)
             {
                 case 0:
-                    // The title names the view the tap will switch to: while all bills are shown
-                    // it reads 在运, and the reverse. Each switch reloads from the first page.
+                    // The title names the view now shown: 全部 while all bills are shown, 在运
+                    // while only bills in transit are. Each switch reloads from the first page.
                     if (IsAll)
                     {
                         mMenuItem.SetTitle("在运");
