@@ -21,7 +21,8 @@ namespace CapacityCloudPlatformApp
     public class AuthActivity:BaseActivity,IActionSheetListener
     {
         /// <summary>
-        /// These tags double as the request code for the camera and gallery activities.
+        /// These tags mark which image a picked picture replaces; HEADTAG also serves as the
+        /// request code for both the camera and the gallery.
         /// </summary>
         const int HEADTAG = 1;
         const int CARDTAG=2;
