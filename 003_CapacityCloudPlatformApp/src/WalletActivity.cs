@@ -172,7 +172,7 @@ namespace CapacityCloudPlatformApp
                             // follows on. For example, after 20 records it asks for records 20 to 29.
                             var requestList = mWallets;
                             int requestOffset = mWallets.Count;
-                            var wallets = await app.GetWalletList(IntegralID,mAdapter.Count, 10);
+                            var wallets = await app.GetWalletList(IntegralID,requestOffset, 10);
                             // A page fetched for a list that has since been replaced or extended no
                             // longer matches its offset, so it is dropped.
                             if (!ReferenceEquals(requestList, mWallets) || requestOffset != mWallets.Count)

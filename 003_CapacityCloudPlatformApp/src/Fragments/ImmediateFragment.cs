@@ -173,7 +173,7 @@ namespace CapacityCloudPlatformApp.Fragments
                         mEndProvince,
                         mEndCity,
                         mCarLength,
-                        mCarrierbills.Count);
+                        requestOffset);
 
                         // A page fetched for a list that has since been replaced or extended no
                         // longer matches its offset, so it is dropped.
